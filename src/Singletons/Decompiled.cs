@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+using m_Registry_Cleaner;
+using Telerik.WinControls.UI;
+
+namespace Singletons
+{
+    internal sealed class InstanceHolder22214
+    {
+        /// <summary>
+        /// Static field shared by every screen; it holds null until something assigns it.
+        /// </summary>
+        internal static ErrorFinded DetectedError;
+    }
+
+    internal sealed class InstanceHolder37214
+    {
+        /// <summary>
+        /// Stays null until a layout list is assigned, so readers must check for null.
+        /// </summary>
+        internal static List<RadCommandBarStripPanelLayoutInfo> LayoutInfos;
+    }
+}

@@ -1,0 +1,97 @@
+namespace Telerik.WinControls
+{
+    using System.Collections.Generic;
+    using System.Drawing.Design;
+    using System.Runtime.CompilerServices;
+    using Telerik.WinControls.Localization;
+
+    /// <summary>
+    /// Maps each known message box button id to the caption text; an unknown or null id yields an
+    /// empty string.
+    /// </summary>
+    public class RadMessageLocalizationProvider : LocalizationProvider<RadMessageLocalizationProvider>
+    {
+        private static Dictionary<string, int> buttonIdLookup;
+
+        public RadMessageLocalizationProvider()
+        {
+        }
+
+        public override string GetLocalizedString(string id)
+        {
+            string str;
+            int num;
+            // A null id cannot be a dictionary key, so it skips the lookup and falls through to
+            // the empty string.
+            if ((str = id) != null)
+            {
+                // The table is built once on first use and then shared by every instance through
+                // the static field.
+                if (buttonIdLookup == null)
+                {
+                    Dictionary<string, int> local1 = new Dictionary<string, int>(9);
+                    local1.Add("RadMessageBox_ButtonOK", 0);
+                    local1.Add("RadMessageBox_ButtonCancel", 1);
+                    local1.Add("RadMessageBox_ButtonYes", 2);
+                    local1.Add("RadMessageBox_ButtonNo", 3);
+                    local1.Add("RadMessageBox_ButtonAbort", 4);
+                    local1.Add("RadMessageBox_ButtonRetry", 5);
+                    local1.Add("RadMessageBox_ButtonIgnore", 6);
+                    local1.Add("RadMessageBox_ButtonDetails", 7);
+                    buttonIdLookup = local1;
+                }
+                // Each case returns the same text as its id, so "RadMessageBox_ButtonYes" comes
+                // back as "RadMessageBox_ButtonYes". Case numbers must match the values added to
+                // the table, or that id yields an empty string.
+                if (buttonIdLookup.TryGetValue(str, out num))
+                {
+                    switch (num)
+                    {
+                        case 0:
+                            return "RadMessageBox_ButtonOK";
+
+                        case 1:
+                            return "RadMessageBox_ButtonCancel";
+
+                        case 2:
+                            return "RadMessageBox_ButtonYes";
+
+                        case 3:
+                            return "RadMessageBox_ButtonNo";
+
+                        case 4:
+                            return "RadMessageBox_ButtonAbort";
+
+                        case 5:
+                            return "RadMessageBox_ButtonRetry";
+
+                        case 6:
+                            return "RadMessageBox_ButtonIgnore";
+
+                        case 7:
+                            return "RadMessageBox_ButtonDetails";
+                    }
+                }
+            }
+            // Reached for null ids, for ids missing from the table, and for table values with no
+            // matching case.
+            return string.Empty;
+        }
+    }
+
+    public class RadMessageStringID
+    {
+        public static string OKButton;
+        public static string CancelButton;
+        public static string YesButton;
+        public static string NoButton;
+        public static string AbortButton;
+        public static string RetryButton;
+        public static string IgnoreButton;
+        public static string DetailsButton;
+
+        public RadMessageStringID()
+        {
+        }
+    }
+}

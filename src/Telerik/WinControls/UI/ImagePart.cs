@@ -1,0 +1,59 @@
+namespace Telerik.WinControls.UI
+{
+    using System;
+    using System.Drawing;
+    using System.Windows.Forms;
+    using Telerik.WinControls;
+
+    public class ImagePart : VisualElementLayoutPart
+    {
+        public ImagePart(LightVisualElement owner) : base(owner)
+        {
+        }
+
+        public override SizeF Measure(SizeF availableSize)
+        {
+            if (base.Owner.Image != null)
+            {
+                bool shouldModify = false;
+                try
+                {
+                    ExternalImageProviderEventArgs.GetBitmap(base.Owner.Image, out shouldModify);
+                    if (base.Owner.ImageLayout == ImageLayout.None)
+                    {
+                        // With no layout set, the image is scaled uniformly to fit the offered
+                        // space. For example, a 200x100 image in 100x100 gives factors 0.5 and 1,
+                        // so min 0.5 yields 100x50.
+                        float val = availableSize.Width / ((float)base.Owner.Image.Width);
+                        float num2 = availableSize.Height / ((float)base.Owner.Image.Height);
+                        float num3 = Math.Min(val, num2);
+                        int width = (int)Math.Round((double)(((float)base.Owner.Image.Width) * num3));
+                        int height = (int)Math.Round((double)(((float)base.Owner.Image.Height) * num3));
+                        this.DesiredSize = new SizeF((float)width, (float)height);
+                    }
+                    else
+                    {
+                        this.DesiredSize = new SizeF((float)base.Owner.Image.Size.Width, (float)base.Owner.Image.Size.Height);
+                    }
+                }
+                finally
+                {
+                    // Disposes the image only when GetBitmap reported through shouldModify, and
+                    // runs even if measuring throws.
+                    if (shouldModify)
+                    {
+                        base.Owner.Image.Dispose();
+                    }
+                }
+            }
+            else
+            {
+                this.DesiredSize = SizeF.Empty;
+            }
+            // Clamps the result so the desired size never exceeds the available size on either
+            // axis.
+            this.DesiredSize = new SizeF(Math.Min(availableSize.Width, (float)this.DesiredSize.Width), Math.Min(availableSize.Height, (float)this.DesiredSize.Height));
+            return this.DesiredSize;
+        }
+    }
+}

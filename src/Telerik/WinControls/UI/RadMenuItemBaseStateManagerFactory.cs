@@ -1,0 +1,39 @@
+namespace Telerik.WinControls.UI
+{
+    /// <summary>
+    /// Builds the menu item state tree: one state for a selected item and one for an item whose
+    /// popup is open.
+    /// </summary>
+    public class RadMenuItemBaseStateManagerFactory : ItemStateManagerFactory
+    {
+        public RadMenuItemBaseStateManagerFactory()
+        {
+        }
+
+        protected override Styles.StateNodeBase CreateSpecificStates()
+        {
+            Styles.CompositeStateNode root = new Styles.CompositeStateNode("RadMenuItem");
+            Styles.StateNodeWithCondition selected = new Styles.StateNodeWithCondition("RadMenuItem", new Styles.StateCondition(RadMenuItemBase.SelectedProperty, true)
+										{
+										});
+            root.Children.Add(selected);
+
+            // Active while IsPopupShownProperty is true, despite the variable name.
+            Styles.StateNodeWithCondition mouseOver = new Styles.StateNodeWithCondition("PopupOpened", new Styles.StateCondition(RadMenuItemBase.IsPopupShownProperty, true)
+										{
+										});
+            root.Children.Add(mouseOver);
+
+            return root;
+        }
+
+        protected override void AddDefaultVisibleStates(Styles.ItemStateManager sm)
+        {
+            base.AddDefaultVisibleStates(sm);
+            sm.ActivateState("RadMenuItem");
+            // Pairs with the "PopupOpened" node so a closed popup has its own default visible
+            // state.
+            sm.ActivateState("PopupClosed");
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using Telerik.WinControls.Styles;
+
+namespace Telerik.WinControls.UI
+{
+	public class TrackBarThumbElementStateManager : ItemStateManagerFactory
+	{
+		public TrackBarThumbElementStateManager()
+		{
+		}
+
+		protected override StateNodeBase CreateSpecificStates()
+		{
+			CompositeStateNode compositeStateNode = new CompositeStateNode("");
+			StateNodeWithCondition stateNodeWithCondition = new StateNodeWithCondition("Pressed", new SimpleCondition(TrackBarThumbElement.IsSelectedProperty, true));
+			StateNodeWithCondition stateNodeWithCondition1 = new StateNodeWithCondition("VerticalLayout", new SimpleCondition(TrackBarElementWithOrientation.IsVerticalProperty, true));
+			compositeStateNode.AddState(stateNodeWithCondition);
+			compositeStateNode.AddState(stateNodeWithCondition1);
+			return compositeStateNode;
+		}
+
+		protected override ItemStateManagerBase CreateStateManager()
+		{
+			ItemStateManagerBase itemStateManagerBase = base.CreateStateManager();
+			itemStateManagerBase.AddDefaultVisibleState("Pressed");
+			itemStateManagerBase.AddDefaultVisibleState("VerticalLayout");
+
+			return itemStateManagerBase;
+		}
+	}
+}
