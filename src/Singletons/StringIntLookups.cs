@@ -51,6 +51,8 @@ namespace Singletons
 
         internal static Dictionary<string, int> LookupTwenty;
 
+        internal static Dictionary<string, int> TreeViewStrings;
+
         /// <summary>
         /// Declared without an initializer like the others, so it is null until assigned; reading
         /// it first throws NullReferenceException.

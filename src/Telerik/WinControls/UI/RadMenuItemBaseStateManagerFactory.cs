@@ -1,3 +1,5 @@
+using Telerik.WinControls.Styles;
+
 namespace Telerik.WinControls.UI
 {
     /// <summary>

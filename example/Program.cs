@@ -1,0 +1,24 @@
+using System;
+using Telerik.WinControls;
+using Telerik.WinControls.UI;
+
+namespace Example
+{
+    /// <summary>
+    /// Calls one public entry of each job area of the library on input it makes itself and prints
+    /// the results.
+    /// </summary>
+    public static class Program
+    {
+        public static void Main()
+        {
+            // Core: a value set on an element is found from an element two levels below.
+            RadTrackBarElement trackBar = new RadTrackBarElement();
+            RadElement leaf = new RadElement();
+            trackBar.Children.Add(new RadElement());
+            trackBar.Children[0].Children.Add(leaf);
+            trackBar.RightToLeft = true;
+            Console.WriteLine("core: ancestor right to left = " + leaf.FindAncestor<RadTrackBarElement>().RightToLeft);
+        }
+    }
+}

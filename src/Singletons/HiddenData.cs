@@ -1,0 +1,28 @@
+// STAND-IN: the project keeps its own strings, numbers and one type token hidden behind these
+// numbered look-ups. They are not decoded here. A string entry reads as a token that names only
+// its number ("#33090"), so one entry always reads the same and two entries differ; a number
+// entry reads as 0, the value of a slot nobody set; the type token stands for no type (void), so
+// a test against it never matches.
+namespace Singletons
+{
+    internal static class StringTable
+    {
+        public static string Get(int id) => "#" + id;
+
+        public static string GetString(int id) => "#" + id;
+
+        public static string aodz(int id) => "#" + id;
+    }
+
+    internal static class ConstantLookup
+    {
+        public static int aobw(int id) => 0;
+
+        public static int GetInt32(int id) => 0;
+    }
+
+    internal static class TypeTokenSource
+    {
+        public static object eimn() => typeof(void).TypeHandle;
+    }
+}

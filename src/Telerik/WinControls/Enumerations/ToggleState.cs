@@ -1,0 +1,9 @@
+namespace Telerik.WinControls.Enumerations
+{
+    public enum ToggleState
+    {
+        Off,
+        On,
+        Indeterminate
+    }
+}

@@ -1,0 +1,6 @@
+namespace m_Registry_Cleaner
+{
+    public class ErrorFinded
+    {
+    }
+}
