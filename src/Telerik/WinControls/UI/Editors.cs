@@ -5,20 +5,16 @@ using System.Windows.Forms;
 namespace Telerik.WinControls.UI
 {
     /// <summary>
-    /// An in-place editor that edits a date and time.
+    /// What the date and time editors share: the element they edit in and their key, focus and
+    /// value handling.
     /// </summary>
-    public class BaseDateTimeEditor
+    public class BaseEditor
     {
-        protected BaseDateTimeEditor()
+        protected BaseEditor()
         {
         }
 
         protected object OwnerElement
-        {
-            get { throw new NotImplementedException("see the Area issue"); }
-        }
-
-        protected object EditorElement
         {
             get { throw new NotImplementedException("see the Area issue"); }
         }
@@ -45,19 +41,21 @@ namespace Telerik.WinControls.UI
     }
 
     /// <summary>
-    /// An in-place editor that edits a time.
+    /// An in-place editor that edits a date and time.
     /// </summary>
-    public class BaseTimePickerEditor
+    public class BaseDateTimeEditor : BaseEditor
     {
-        protected BaseTimePickerEditor()
-        {
-        }
-
-        protected object OwnerElement
+        protected object EditorElement
         {
             get { throw new NotImplementedException("see the Area issue"); }
         }
+    }
 
+    /// <summary>
+    /// An in-place editor that edits a time.
+    /// </summary>
+    public class BaseTimePickerEditor : BaseEditor
+    {
         protected TimePickerEditorElement ListViewTimePickerEditorElement
         {
             get { throw new NotImplementedException("see the Area issue"); }
@@ -66,26 +64,6 @@ namespace Telerik.WinControls.UI
         protected RadElementTree ElementTree
         {
             get { throw new NotImplementedException("see the Area issue"); }
-        }
-
-        protected virtual void OnKeyDown(KeyEventArgs e)
-        {
-            throw new NotImplementedException("see the Area issue");
-        }
-
-        protected virtual void OnLostFocus()
-        {
-            throw new NotImplementedException("see the Area issue");
-        }
-
-        public virtual void OnValueChanging(ValueChangingEventArgs e)
-        {
-            throw new NotImplementedException("see the Area issue");
-        }
-
-        public virtual void OnValueChanged()
-        {
-            throw new NotImplementedException("see the Area issue");
         }
     }
 

@@ -61,18 +61,3 @@ namespace Telerik.WinControls
         object GetDataContext();
     }
 }
-
-namespace Telerik.WinControls.Drawing
-{
-    public class GradientStop
-    {
-    }
-
-    public enum RadLinearGradientMode
-    {
-        Horizontal,
-        Vertical,
-        ForwardDiagonal,
-        BackwardDiagonal
-    }
-}

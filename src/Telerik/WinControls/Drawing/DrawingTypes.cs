@@ -1,0 +1,14 @@
+namespace Telerik.WinControls.Drawing
+{
+    public class GradientStop
+    {
+    }
+
+    public enum RadLinearGradientMode
+    {
+        Horizontal,
+        Vertical,
+        ForwardDiagonal,
+        BackwardDiagonal
+    }
+}
