@@ -1,5 +1,5 @@
 using System;
-using System.Collections.Generic;
+using System.Collections.ObjectModel;
 
 namespace Telerik.WinControls.UI
 {
@@ -10,21 +10,73 @@ namespace Telerik.WinControls.UI
     {
         public RadTreeView()
         {
-            this.Nodes = new List<RadTreeNode>();
+            this.Nodes = new RadTreeNodeCollection(this, null);
         }
 
-        public List<RadTreeNode> Nodes { get; }
+        public RadTreeNodeCollection Nodes { get; }
+    }
+
+    /// <summary>
+    /// The child nodes of a tree view or of a node; adding a node makes this collection's owner its parent.
+    /// </summary>
+    public class RadTreeNodeCollection : Collection<RadTreeNode>
+    {
+        private readonly RadTreeView treeView;
+        private readonly RadTreeNode owner;
+
+        public RadTreeNodeCollection(RadTreeView treeView, RadTreeNode owner)
+        {
+            this.treeView = treeView;
+            this.owner = owner;
+        }
+
+        protected override void InsertItem(int index, RadTreeNode item)
+        {
+            item.Parent = this.owner;
+            item.RootTreeView = this.treeView;
+            base.InsertItem(index, item);
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            this[index].Parent = null;
+            this[index].RootTreeView = null;
+            base.RemoveItem(index);
+        }
     }
 
     public class RadTreeNode
     {
+        public RadTreeNode()
+        {
+            this.Nodes = new RadTreeNodeCollection(null, this);
+        }
+
+        public RadTreeNode(string text)
+            : this()
+        {
+            this.Text = text;
+        }
+
+        public string Text { get; set; }
+
+        public object Value { get; set; }
+
+        public bool Selected { get; set; }
+
+        public RadTreeNodeCollection Nodes { get; }
+
+        public RadTreeNode Parent { get; internal set; }
+
+        internal RadTreeView RootTreeView { get; set; }
+
         public bool Checked { get; set; }
 
         public bool Expanded { get; private set; }
 
         public RadTreeView TreeView
         {
-            get { throw new NotImplementedException("see the Area issue"); }
+            get { return this.Parent != null ? this.Parent.TreeView : this.RootTreeView; }
         }
 
         public void Expand()
@@ -39,7 +91,14 @@ namespace Telerik.WinControls.UI
 
         public void DeselectChildren(bool recursive)
         {
-            throw new NotImplementedException("see the Area issue");
+            foreach (RadTreeNode child in this.Nodes)
+            {
+                child.Selected = false;
+                if (recursive)
+                {
+                    child.DeselectChildren(true);
+                }
+            }
         }
     }
 
