@@ -19,6 +19,15 @@ namespace Example
             trackBar.Children[0].Children.Add(leaf);
             trackBar.RightToLeft = true;
             Console.WriteLine("core: ancestor right to left = " + leaf.FindAncestor<RadTrackBarElement>().RightToLeft);
+
+            // Localization: one caption from each provider.
+            Console.WriteLine("localization: " + string.Join(", ",
+                new RadMessageLocalizationProvider().GetLocalizedString("RadMessageBox_ButtonCancel"),
+                new PropertyGridLocalizationProvider().GetLocalizedString(PropertyGridStringId.NoneString),
+                new CommandBarLocalizationProvider().GetLocalizedString("CustomizeDialogMoveUpButtonText"),
+                new ColorDialogLocalizationProvider().GetLocalizedString("ColorDialogWebTab"),
+                new PrintDialogsLocalizationProvider().GetLocalizedString("PreviewDialogZoomIn"),
+                "[" + new TreeViewLocalizationProvider().GetLocalizedString("Expand") + "]"));
         }
     }
 }

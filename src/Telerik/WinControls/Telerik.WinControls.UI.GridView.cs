@@ -40,36 +40,36 @@ namespace Telerik.WinControls
                     local1.Add("RadMessageBox_ButtonDetails", 7);
                     buttonIdLookup = local1;
                 }
-                // Each case returns the same text as its id, so "RadMessageBox_ButtonYes" comes
-                // back as "RadMessageBox_ButtonYes". Case numbers must match the values added to
-                // the table, or that id yields an empty string.
+                // Each case returns the caption of its button, so "RadMessageBox_ButtonYes" comes
+                // back as "Yes". Case numbers must match the values added to the table, or that id
+                // yields an empty string.
                 if (buttonIdLookup.TryGetValue(str, out num))
                 {
                     switch (num)
                     {
                         case 0:
-                            return "RadMessageBox_ButtonOK";
+                            return "OK";
 
                         case 1:
-                            return "RadMessageBox_ButtonCancel";
+                            return "Cancel";
 
                         case 2:
-                            return "RadMessageBox_ButtonYes";
+                            return "Yes";
 
                         case 3:
-                            return "RadMessageBox_ButtonNo";
+                            return "No";
 
                         case 4:
-                            return "RadMessageBox_ButtonAbort";
+                            return "Abort";
 
                         case 5:
-                            return "RadMessageBox_ButtonRetry";
+                            return "Retry";
 
                         case 6:
-                            return "RadMessageBox_ButtonIgnore";
+                            return "Ignore";
 
                         case 7:
-                            return "RadMessageBox_ButtonDetails";
+                            return "Details";
                     }
                 }
             }
