@@ -1,4 +1,9 @@
+// STAND-IN: layout and painting are not rebuilt (shared design, section 3). A repaint request is
+// only recorded on the element as TelerikReflector.PaintRequestedProperty, and a dirty mark on a
+// fill as TelerikReflector.FillDirtyProperty, where a caller can read them with GetValue.
 using System;
+using System.Linq;
+using Telerik.WinControls.UI;
 
 namespace Telerik.WinControls.Elements
 {
@@ -12,31 +17,54 @@ namespace Telerik.WinControls.Elements
         public static object SelectionBar { get; set; }
     }
 
+    /// <summary>
+    /// The fill that paints an element's background.
+    /// </summary>
+    public class FillPrimitive : RadElement
+    {
+    }
+
     public static class TelerikReflector
     {
+        public static readonly RadProperty PaintRequestedProperty = RadProperty.Register("PaintRequested", typeof(bool), typeof(TelerikReflector), false);
+
+        public static readonly RadProperty FillDirtyProperty = RadProperty.Register("FillDirty", typeof(bool), typeof(TelerikReflector), false);
+
+        /// <summary>
+        /// The element that holds the item: its parent.
+        /// </summary>
         public static object GetOwner(object item)
         {
-            throw new NotImplementedException("see the Area issue");
+            return ((RadElement)item).Parent;
         }
 
+        /// <summary>
+        /// Records a repaint request on the element; nothing when there is no element.
+        /// </summary>
         public static void CallRaisePaintMethod(object element, EventArgs e)
         {
-            throw new NotImplementedException("see the Area issue");
+            ((RadElement)element)?.SetValue(PaintRequestedProperty, true);
         }
 
+        /// <summary>
+        /// The item's first child that shows an image, else null.
+        /// </summary>
         public static object GetImageElement(object item)
         {
-            throw new NotImplementedException("see the Area issue");
+            return ((RadElement)item).Children.OfType<LightVisualElement>().FirstOrDefault();
         }
 
+        /// <summary>
+        /// The item's fill, else null.
+        /// </summary>
         public static object GetFillPrimitiveDirty(object item)
         {
-            throw new NotImplementedException("see the Area issue");
+            return ((RadElement)item).Children.OfType<FillPrimitive>().FirstOrDefault();
         }
 
         public static void SetFillPrimitiveDirty(object primitive, EventArgs e)
         {
-            throw new NotImplementedException("see the Area issue");
+            ((RadElement)primitive).SetValue(FillDirtyProperty, true);
         }
     }
 }
