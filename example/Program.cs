@@ -28,6 +28,14 @@ namespace Example
                 new ColorDialogLocalizationProvider().GetLocalizedString("ColorDialogWebTab"),
                 new PrintDialogsLocalizationProvider().GetLocalizedString("PreviewDialogZoomIn"),
                 "[" + new TreeViewLocalizationProvider().GetLocalizedString("Expand") + "]"));
+
+            // Commands: one node is expanded and another checked through the commands.
+            RadTreeView tree = new RadTreeView();
+            tree.Nodes.Add(new RadTreeNode("a"));
+            tree.Nodes.Add(new RadTreeNode("b"));
+            object expanded = new NodeExpandCollapseCommand().Execute(tree, tree.Nodes[0], true);
+            new SetCheckBoxCommand().Execute(tree, tree.Nodes[1], true);
+            Console.WriteLine("commands: a expanded = " + expanded + ", b checked = " + tree.Nodes[1].Checked);
         }
     }
 }
