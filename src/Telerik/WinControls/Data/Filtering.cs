@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 
@@ -31,32 +32,61 @@ namespace Telerik.WinControls.Data
     public class FilterDescriptor : INotifyPropertyChanged
     {
         public event PropertyChangedEventHandler PropertyChanged;
+
+        protected virtual void OnPropertyChanged(string propertyName)
+        {
+            this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+        }
     }
 
     public class FilterDescriptorCollection : Collection<FilterDescriptor>
     {
+        private readonly List<NotifyCollectionChangedEventArgs> heldNotices = new List<NotifyCollectionChangedEventArgs>();
+        private int suspendCount;
+
         public FilterDescriptorCollection()
         {
         }
 
-        public static FilterDescriptorCollection Empty
-        {
-            get { throw new NotImplementedException("see the Area issue"); }
-        }
+        public event EventHandler<NotifyCollectionChangedEventArgs> CollectionChanged;
 
+        public static FilterDescriptorCollection Empty { get; } = new FilterDescriptorCollection();
+
+        /// <summary>
+        /// Holds change notices back until the matching <see cref="ResumeNotifications"/>.
+        /// </summary>
         public void SuspendNotifications()
         {
-            throw new NotImplementedException("see the Area issue");
+            this.suspendCount++;
         }
 
+        /// <summary>
+        /// Raises the held notices, in order, once the last suspension ends.
+        /// </summary>
         public void ResumeNotifications()
         {
-            throw new NotImplementedException("see the Area issue");
+            if (--this.suspendCount > 0)
+            {
+                return;
+            }
+
+            NotifyCollectionChangedEventArgs[] held = this.heldNotices.ToArray();
+            this.heldNotices.Clear();
+            foreach (NotifyCollectionChangedEventArgs e in held)
+            {
+                this.OnNotifyCollectionChanged(e);
+            }
         }
 
         protected void OnNotifyCollectionChanged(NotifyCollectionChangedEventArgs e)
         {
-            throw new NotImplementedException("see the Area issue");
+            if (this.suspendCount > 0)
+            {
+                this.heldNotices.Add(e);
+                return;
+            }
+
+            this.CollectionChanged?.Invoke(this, e);
         }
     }
 }
