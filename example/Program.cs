@@ -1,4 +1,7 @@
 using System;
+using System.ComponentModel;
+using System.ComponentModel.Design.Serialization;
+using System.Linq;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 
@@ -36,6 +39,16 @@ namespace Example
             object expanded = new NodeExpandCollapseCommand().Execute(tree, tree.Nodes[0], true);
             new SetCheckBoxCommand().Execute(tree, tree.Nodes[1], true);
             Console.WriteLine("commands: a expanded = " + expanded + ", b checked = " + tree.Nodes[1].Checked);
+
+            // Designer and data: a column and an item convert to the constructor calls that rebuild them.
+            InstanceDescriptor columnCode = (InstanceDescriptor)new ListViewColumnTypeConverter().ConvertTo(new ListViewDetailColumn("Name", "Full name"), typeof(InstanceDescriptor));
+            InstanceDescriptor itemCode = (InstanceDescriptor)new ListViewDataItemTypeConverter().ConvertTo(new ListViewDataItem("Ann", new[] { "42", "Oslo" }), typeof(InstanceDescriptor));
+            Console.WriteLine("list view: column new(" + string.Join(", ", columnCode.Arguments.Cast<object>()) + "), item new(" + itemCode.Arguments.Cast<object>().First() + ", [" + string.Join(", ", (string[])itemCode.Arguments.Cast<object>().Last()) + "])");
+
+            // Designer and data: a property store's type descriptor lists one property per item.
+            RadPropertyStore store = new RadPropertyStore { new PropertyStoreItem("Width", typeof(int), 120), new PropertyStoreItem("Caption", typeof(string), "Total") };
+            PropertyDescriptorCollection storeProperties = new PropertyStoreTypeDescriptionProvider().GetTypeDescriptor(typeof(RadPropertyStore), store).GetProperties();
+            Console.WriteLine("property store: " + string.Join(", ", storeProperties.Cast<PropertyDescriptor>().Select(p => p.Name + " = " + p.GetValue(store))));
         }
     }
 }
