@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
@@ -21,16 +22,30 @@ namespace Telerik.WinControls
         public abstract GraphicsPath CreatePath(Rectangle bounds);
     }
 
+    /// <summary>
+    /// Keeps the cache each element type registered, once per type.
+    /// </summary>
     public static class ElementProvider
     {
-        public static object Cache
-        {
-            get { throw new NotImplementedException("see the Area issue"); }
-        }
+        private static readonly Dictionary<Type, object> caches = new Dictionary<Type, object>();
+
+        /// <summary>
+        /// The default cache, shared by the types that register it.
+        /// </summary>
+        public static object Cache { get; } = new object();
 
         public static void RegisterCache(Type type, object cache)
         {
-            throw new NotImplementedException("see the Area issue");
+            caches.Add(type, cache);
+        }
+
+        /// <summary>
+        /// The cache registered for the type; null when it registered none.
+        /// </summary>
+        public static object GetCache(Type type)
+        {
+            caches.TryGetValue(type, out object cache);
+            return cache;
         }
     }
 

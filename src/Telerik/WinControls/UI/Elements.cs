@@ -36,6 +36,15 @@ namespace Telerik.WinControls.UI
         {
             return false;
         }
+
+        /// <summary>
+        /// Gives the element's paint transform, built from the identity; true if the element changed it.
+        /// </summary>
+        public bool GetPaintTransform(out Telerik.WinControls.Layouts.RadMatrix matrix)
+        {
+            matrix = Telerik.WinControls.Layouts.RadMatrix.Identity;
+            return this.PerformPaintTransformation(ref matrix);
+        }
     }
 
     /// <summary>
@@ -57,9 +66,13 @@ namespace Telerik.WinControls.UI
 
     public class ExternalImageProviderEventArgs : EventArgs
     {
+        /// <summary>
+        /// No external image provider is registered, so the image is used as it is and the caller
+        /// must not dispose it.
+        /// </summary>
         public static void GetBitmap(Image image, out bool shouldModify)
         {
-            throw new NotImplementedException("see the Area issue");
+            shouldModify = false;
         }
     }
 
