@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.ComponentModel.Design.Serialization;
+using System.Drawing;
 using System.Linq;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
@@ -49,6 +50,10 @@ namespace Example
             RadPropertyStore store = new RadPropertyStore { new PropertyStoreItem("Width", typeof(int), 120), new PropertyStoreItem("Caption", typeof(string), "Total") };
             PropertyDescriptorCollection storeProperties = new PropertyStoreTypeDescriptionProvider().GetTypeDescriptor(typeof(RadPropertyStore), store).GetProperties();
             Console.WriteLine("property store: " + string.Join(", ", storeProperties.Cast<PropertyDescriptor>().Select(p => p.Name + " = " + p.GetValue(store))));
+
+            // Elements: a spiked shape's outline, and a 200x100 image measured to fit 100x100.
+            LightVisualElement owner = new LightVisualElement { Image = new Bitmap(200, 100) };
+            Console.WriteLine("elements: shape points = " + new Telerik.WinControls.Tests.QAShape().CreatePath(new Rectangle(0, 0, 200, 100)).PointCount + ", image size = " + new ImagePart(owner).Measure(new SizeF(100, 100)));
         }
     }
 }
