@@ -1,5 +1,3 @@
-using System;
-
 namespace Telerik.WinControls.Styles
 {
     /// <summary>
@@ -28,9 +26,13 @@ namespace Telerik.WinControls.Styles
             }
         }
 
+        /// <summary>
+        /// The normal state of an enabled element; it has no condition of its own, as elements here
+        /// are never disabled. <see cref="StateNodeWithCondition.WithCondition"/> narrows it.
+        /// </summary>
         protected StateNodeWithCondition NormalEnabled
         {
-            get { throw new NotImplementedException("see the Area issue"); }
+            get { return new StateNodeWithCondition(string.Empty, null); }
         }
 
         internal StateNodeBase GetEnabledStates()
@@ -60,9 +62,27 @@ namespace Telerik.WinControls.Styles
             this.BaseAddDefaultVisibleStates(sm);
         }
 
+        /// <summary>
+        /// The base registers the element's mouse states.
+        /// </summary>
         internal void BaseAddDefaultVisibleStates(ItemStateManager sm)
         {
-            throw new NotImplementedException("see the Area issue");
+            foreach (StateNodeBase node in CreateMouseStates())
+            {
+                sm.AddDefaultVisibleState(node.Name);
+            }
+        }
+
+        /// <summary>
+        /// The states every element has: mouse over and mouse down.
+        /// </summary>
+        internal static StateNodeBase[] CreateMouseStates()
+        {
+            return new StateNodeBase[]
+            {
+                new StateNodeWithCondition("MouseOver", new Condition(RadElement.IsMouseOverProperty, true)),
+                new StateNodeWithCondition("MouseDown", new Condition(RadElement.IsMouseDownProperty, true))
+            };
         }
 
         protected CompositeStateNode CreateNormalState(string name)

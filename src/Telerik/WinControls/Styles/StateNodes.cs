@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 
 namespace Telerik.WinControls.Styles
@@ -30,6 +29,12 @@ namespace Telerik.WinControls.Styles
             : base(name)
         {
             this.Children = new List<StateNodeBase>();
+        }
+
+        public CompositeStateNode(IEnumerable<StateNodeBase> nodes)
+            : this(string.Empty)
+        {
+            this.Children.AddRange(nodes);
         }
 
         public List<StateNodeBase> Children { get; }
@@ -91,9 +96,12 @@ namespace Telerik.WinControls.Styles
             return new StateNodeWithCondition(name, condition);
         }
 
+        /// <summary>
+        /// This state narrowed to the property's value: a state named after the property.
+        /// </summary>
         public StateNodeWithCondition WithCondition(RadProperty property, bool value)
         {
-            throw new NotImplementedException("see the Area issue");
+            return new StateNodeWithCondition(property.Name, new Condition(property, value));
         }
 
         internal override void AddActiveStates(RadObject element, List<string> states)

@@ -1,4 +1,3 @@
-using System;
 using Telerik.WinControls.Styles;
 
 namespace Telerik.WinControls.UI
@@ -12,9 +11,9 @@ namespace Telerik.WinControls.UI
         {
         }
 
-        protected string GetStateNodes()
+        protected StateNodeBase[] GetStateNodes()
         {
-            throw new NotImplementedException("see the Area issue");
+            return CreateMouseStates();
         }
     }
 
@@ -35,7 +34,7 @@ namespace Telerik.WinControls.UI
 
         internal StateNodeBase BaseCreateSpecificStates()
         {
-            throw new NotImplementedException("see the Area issue");
+            return new CompositeStateNode(CreateMouseStates());
         }
     }
 
