@@ -24,6 +24,11 @@ namespace Example
             trackBar.RightToLeft = true;
             Console.WriteLine("core: ancestor right to left = " + leaf.FindAncestor<RadTrackBarElement>().RightToLeft);
 
+            // States: a vertical track bar arrow under the mouse.
+            TrackBarArrowButton arrow = new TrackBarArrowButton { IsMouseOver = true };
+            arrow.SetValue(TrackBarArrowButton.IsVerticalProperty, true);
+            Console.WriteLine("states: track bar arrow = " + string.Join(", ", new TrackBarArrowStateManager().StateManagerInstance.GetActiveStates(arrow)));
+
             // Localization: one caption from each provider.
             Console.WriteLine("localization: " + string.Join(", ",
                 new RadMessageLocalizationProvider().GetLocalizedString("RadMessageBox_ButtonCancel"),
