@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.ComponentModel.Design.Serialization;
 using System.Drawing;
 using System.Linq;
+using Telerik.Collections.Generic;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 
@@ -23,6 +24,19 @@ namespace Example
             trackBar.Children[0].Children.Add(leaf);
             trackBar.RightToLeft = true;
             Console.WriteLine("core: ancestor right to left = " + leaf.FindAncestor<RadTrackBarElement>().RightToLeft);
+
+            // Sorted trees: equal items kept in comparer order; an ordered tree gives positions.
+            RBMultiTree<string> words = new RBMultiTree<string>(StringComparer.OrdinalIgnoreCase);
+            foreach (string word in "pear Apple fig apple Fig".Split(' '))
+            {
+                words.Add(word);
+            }
+            RBOrderedTree<int> numbers = new RBOrderedTree<int>();
+            foreach (int number in new[] { 42, 7, 19, 88, 3 })
+            {
+                numbers.Add(number);
+            }
+            Console.WriteLine("trees: " + string.Join(" ", words) + " | " + string.Join(" ", numbers) + " | item at 2 = " + numbers.ItemAt(2) + ", position of 42 = " + numbers.IndexOf(42));
 
             // States: a vertical track bar arrow under the mouse.
             TrackBarArrowButton arrow = new TrackBarArrowButton { IsMouseOver = true };
