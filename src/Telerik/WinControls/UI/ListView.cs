@@ -1,5 +1,5 @@
-using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 
 namespace Telerik.WinControls.UI
 {
@@ -8,10 +8,13 @@ namespace Telerik.WinControls.UI
     /// </summary>
     public class RadListView : RadControl
     {
-        public RadListViewElement ListViewElement
+        public RadListView()
         {
-            get { throw new NotImplementedException("see the Area issue"); }
+            this.ListViewElement = new RadListViewElement();
+            this.RootElement.Children.Add(this.ListViewElement);
         }
+
+        public RadListViewElement ListViewElement { get; }
     }
 
     /// <summary>
@@ -19,14 +22,65 @@ namespace Telerik.WinControls.UI
     /// </summary>
     public class RadListViewElement : RadElement
     {
-        public bool EndEdit()
+        private readonly EditSession edit = new EditSession();
+
+        public RadListViewElement()
         {
-            throw new NotImplementedException("see the Area issue");
+            this.Items = new ListViewDataItemCollection(this);
         }
 
+        public ListViewDataItemCollection Items { get; }
+
+        /// <summary>
+        /// Shows the editor for the item, in a visual item of its own, with the item's value.
+        /// </summary>
+        public void BeginEdit(ListViewDataItem item, BaseEditor editor)
+        {
+            BaseListViewVisualItem visualItem = new BaseListViewVisualItem();
+            visualItem.Data = item;
+            this.edit.Begin(this, visualItem, editor, item.Value, value => item.Value = value);
+        }
+
+        /// <summary>
+        /// Writes the editor's value into the edited item and closes the editor; false when no
+        /// edit was open.
+        /// </summary>
+        public bool EndEdit()
+        {
+            return this.edit.End(true);
+        }
+
+        /// <summary>
+        /// Closes the editor, the item keeping its value; false when no edit was open.
+        /// </summary>
         public bool CancelEdit()
         {
-            throw new NotImplementedException("see the Area issue");
+            return this.edit.End(false);
+        }
+    }
+
+    /// <summary>
+    /// The items of a list view element; an added item has the element as its owner.
+    /// </summary>
+    public class ListViewDataItemCollection : Collection<ListViewDataItem>
+    {
+        private readonly RadListViewElement owner;
+
+        public ListViewDataItemCollection(RadListViewElement owner)
+        {
+            this.owner = owner;
+        }
+
+        protected override void InsertItem(int index, ListViewDataItem item)
+        {
+            item.Owner = this.owner;
+            base.InsertItem(index, item);
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            this[index].Owner = null;
+            base.RemoveItem(index);
         }
     }
 
@@ -48,10 +102,9 @@ namespace Telerik.WinControls.UI
 
         public List<object> SubItems { get; }
 
-        public RadListViewElement Owner
-        {
-            get { throw new NotImplementedException("see the Area issue"); }
-        }
+        public object Value { get; set; }
+
+        public RadListViewElement Owner { get; internal set; }
     }
 
     public class ListViewDetailColumn
@@ -74,9 +127,12 @@ namespace Telerik.WinControls.UI
     {
         public ListViewDataItem Data { get; set; }
 
+        /// <summary>
+        /// The list view that hosts this item; null while the item is not in a hosted tree.
+        /// </summary>
         public RadListView ListView
         {
-            get { throw new NotImplementedException("see the Area issue"); }
+            get { return this.ElementTree == null ? null : this.ElementTree.Control as RadListView; }
         }
     }
 }

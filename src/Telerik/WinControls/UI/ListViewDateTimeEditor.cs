@@ -26,13 +26,13 @@ namespace Telerik.WinControls.UI
             BaseListViewVisualItem baseListViewVisualItem = this.OwnerElement as BaseListViewVisualItem;
             if (baseListViewVisualItem != null)
             {
-                // Y commits and N cancels through the owning list element, and neither key reaches
-                // base handling.
-                if (e.KeyCode == Keys.Y)
+                // Enter commits and Escape cancels through the owning list element, and neither key
+                // reaches base handling.
+                if (e.KeyCode == Keys.Enter)
                 {
                     bool retval = baseListViewVisualItem.Data.Owner.EndEdit();
                 }
-                else if (e.KeyCode == Keys.N)
+                else if (e.KeyCode == Keys.Escape)
                 {
                     bool retval = baseListViewVisualItem.Data.Owner.CancelEdit();
                 }

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 
 namespace Telerik.WinControls.UI
 {
@@ -7,30 +8,58 @@ namespace Telerik.WinControls.UI
     }
 
     /// <summary>
-    /// A property grid row's item.
+    /// A property grid row's item: one property of a component, shown in a grid element.
     /// </summary>
     public class PropertyGridItem : PropertyGridItemBase, IHostedEditor
     {
-        public bool Expanded { get; set; }
+        private readonly PropertyGridTableElement gridElement;
+        private readonly object component;
+        private readonly PropertyDescriptor property;
 
-        public bool Select()
+        public PropertyGridItem(PropertyGridTableElement gridElement, object component, string propertyName)
         {
-            throw new NotImplementedException("see the Area issue");
+            this.gridElement = gridElement;
+            this.component = component;
+            this.property = TypeDescriptor.GetProperties(component)[propertyName];
         }
 
+        public bool Expanded { get; set; }
+
+        /// <summary>
+        /// The property's value on the component.
+        /// </summary>
+        public object Value
+        {
+            get { return this.property.GetValue(this.component); }
+            set { this.property.SetValue(this.component, value); }
+        }
+
+        /// <summary>
+        /// Makes this the grid's selected item, closing an open editor without writing its value.
+        /// </summary>
+        public bool Select()
+        {
+            this.gridElement.HideEditor();
+            this.gridElement.SelectedGridItem = this;
+            return true;
+        }
+
+        /// <summary>
+        /// The hosted editor is done: its value goes into the property.
+        /// </summary>
         public void OnHostedEditorCompleted()
         {
-            throw new NotImplementedException("see the Area issue");
+            this.gridElement.EndCurrentEdit();
         }
 
         public void OnEditorValueChanging(object editor, ValueChangingEventArgs e)
         {
-            throw new NotImplementedException("see the Area issue");
+            this.gridElement.HandleEditorValueChanging(editor, e);
         }
 
         public void OnEditorValueChanged(object editor, EventArgs e)
         {
-            throw new NotImplementedException("see the Area issue");
+            this.gridElement.OnEditorValueChanged(editor, e);
         }
     }
 
@@ -54,12 +83,15 @@ namespace Telerik.WinControls.UI
 
         public PropertyGridTableElement GridViewElement
         {
-            get { throw new NotImplementedException("see the Area issue"); }
+            get { return this.FindAncestor<PropertyGridTableElement>(); }
         }
 
+        /// <summary>
+        /// Whether the row takes keys: while it is in a hosted tree whose control is enabled.
+        /// </summary>
         public bool AllowKeyboardInput
         {
-            get { throw new NotImplementedException("see the Area issue"); }
+            get { return this.ElementTree != null && this.ElementTree.Control.Enabled; }
         }
     }
 
@@ -68,24 +100,62 @@ namespace Telerik.WinControls.UI
     /// </summary>
     public class PropertyGridTableElement : RadElement
     {
-        public void EndCurrentEdit()
+        private readonly EditSession edit = new EditSession();
+
+        public PropertyGridItem SelectedGridItem { get; internal set; }
+
+        /// <summary>
+        /// Raised before the editor accepts a new value for the edited item; cancelling keeps the
+        /// editor's old value.
+        /// </summary>
+        public event EventHandler<PropertyGridItemValueChangingEventArgs> PropertyValueChanging;
+
+        /// <summary>
+        /// Raised after the editor accepted a new value for the edited item.
+        /// </summary>
+        public event EventHandler<PropertyGridItemValueChangedEventArgs> PropertyValueChanged;
+
+        /// <summary>
+        /// Shows the editor for the item, in a row element of its own, with the property's value.
+        /// </summary>
+        public void BeginEdit(PropertyGridItem item, BaseEditor editor)
         {
-            throw new NotImplementedException("see the Area issue");
+            PropertyGridItemElement element = new PropertyGridItemElement();
+            element.GridItem = item;
+            this.edit.Begin(this, element, editor, item.Value, value => item.Value = value);
         }
 
+        /// <summary>
+        /// Writes the editor's value into the property and closes the editor.
+        /// </summary>
+        public void EndCurrentEdit()
+        {
+            this.edit.End(true);
+        }
+
+        /// <summary>
+        /// Closes the editor; the property keeps its value.
+        /// </summary>
         public void HideEditor()
         {
-            throw new NotImplementedException("see the Area issue");
+            this.edit.End(false);
         }
 
         public void HandleEditorValueChanging(object editor, ValueChangingEventArgs e)
         {
-            throw new NotImplementedException("see the Area issue");
+            PropertyGridItemValueChangingEventArgs args = new PropertyGridItemValueChangingEventArgs(this.EditedItem, e.NewValue, e.OldValue);
+            this.PropertyValueChanging?.Invoke(this, args);
+            e.Cancel = args.Cancel;
         }
 
         public void OnEditorValueChanged(object editor, EventArgs e)
         {
-            throw new NotImplementedException("see the Area issue");
+            this.PropertyValueChanged?.Invoke(this, new PropertyGridItemValueChangedEventArgs(this.EditedItem));
+        }
+
+        private PropertyGridItem EditedItem
+        {
+            get { return ((PropertyGridItemElement)this.edit.ItemElement).GridItem; }
         }
     }
 }

@@ -120,19 +120,40 @@ namespace Telerik.WinControls.UI
     /// </summary>
     public class RadTreeViewElement : RadElement
     {
+        private readonly EditSession edit = new EditSession();
+
+        /// <summary>
+        /// Whether the control that hosts this element is being disposed.
+        /// </summary>
         public bool IsDisposing
         {
-            get { throw new NotImplementedException("see the Area issue"); }
+            get { return this.ElementTree != null && this.ElementTree.Control.Disposing; }
         }
 
+        /// <summary>
+        /// Shows the editor for the node, in a node element of its own, with the node's value.
+        /// </summary>
+        public void BeginEdit(RadTreeNode node, BaseEditor editor)
+        {
+            TreeNodeElement element = new TreeNodeElement();
+            element.Data = node;
+            this.edit.Begin(this, element, editor, node.Value, value => node.Value = value);
+        }
+
+        /// <summary>
+        /// Writes the editor's value into the edited node and closes the editor.
+        /// </summary>
         public void EndEdit()
         {
-            throw new NotImplementedException("see the Area issue");
+            this.edit.End(true);
         }
 
+        /// <summary>
+        /// Closes the editor; the node keeps its value.
+        /// </summary>
         public void CancelEdit()
         {
-            throw new NotImplementedException("see the Area issue");
+            this.edit.End(false);
         }
     }
 
