@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.ComponentModel.Design.Serialization;
 using System.Drawing;
 using System.Linq;
+using System.Windows.Forms;
 using Telerik.Collections.Generic;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
@@ -59,6 +60,20 @@ namespace Example
             object expanded = new NodeExpandCollapseCommand().Execute(tree, tree.Nodes[0], true);
             new SetCheckBoxCommand().Execute(tree, tree.Nodes[1], true);
             Console.WriteLine("commands: a expanded = " + expanded + ", b checked = " + tree.Nodes[1].Checked);
+
+            // Editors: a tree node's date, edited in its date editor, is written when focus leaves the tree.
+            RadTreeNode due = new RadTreeNode("due");
+            due.Value = new DateTime(2020, 1, 1);
+            tree.Nodes.Add(due);
+            Form form = new Form();
+            TextBox other = new TextBox();
+            form.Controls.Add(tree);
+            form.Controls.Add(other);
+            form.Show();
+            tree.TreeViewElement.BeginEdit(due, new TreeViewDateTimeEditor());
+            ((DateTimePicker)tree.Controls[0]).Value = new DateTime(2021, 6, 15);
+            other.Focus();
+            Console.WriteLine("editors: node date after focus left the editor = " + ((DateTime)due.Value).ToString("yyyy-MM-dd"));
 
             // Designer and data: a column and an item convert to the constructor calls that rebuild them.
             InstanceDescriptor columnCode = (InstanceDescriptor)new ListViewColumnTypeConverter().ConvertTo(new ListViewDetailColumn("Name", "Full name"), typeof(InstanceDescriptor));

@@ -57,13 +57,6 @@ namespace WinControls.Tests
             return picker;
         }
 
-        private static RadTreeViewElement TreeElement(RadTreeView tree)
-        {
-            RadTreeViewElement treeElement = new RadTreeViewElement();
-            tree.RootElement.Children.Add(treeElement);
-            return treeElement;
-        }
-
         private static void Raise(Control control, string name, EventArgs e)
         {
             typeof(Control).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
@@ -99,7 +92,7 @@ namespace WinControls.Tests
         {
             using (RadTreeView tree = new RadTreeView())
             {
-                RadTreeViewElement treeElement = TreeElement(tree);
+                RadTreeViewElement treeElement = tree.TreeViewElement;
                 RadTreeNode node = new RadTreeNode("due");
                 TreeViewDateTimeEditor editor = new TreeViewDateTimeEditor();
                 Func<Action<Control>, object> edit = Editing(tree, () =>
@@ -182,7 +175,7 @@ namespace WinControls.Tests
             using (RadTreeView tree = new RadTreeView())
             using (GridEdit grid = new GridEdit())
             {
-                RadTreeViewElement treeElement = TreeElement(tree);
+                RadTreeViewElement treeElement = tree.TreeViewElement;
                 RadTreeNode node = new RadTreeNode("due") { Value = Old };
                 treeElement.BeginEdit(node, new TreeViewDateTimeEditor());
                 Control treePicker = Picker(tree);
@@ -212,7 +205,7 @@ namespace WinControls.Tests
             {
                 form.Controls.Add(tree);
                 form.Show();
-                RadTreeViewElement treeElement = TreeElement(tree);
+                RadTreeViewElement treeElement = tree.TreeViewElement;
                 RadTreeNode node = new RadTreeNode("due") { Value = Old };
                 treeElement.BeginEdit(node, new TreeViewDateTimeEditor());
                 Control treePicker = Picker(tree);

@@ -1,4 +1,3 @@
-using System;
 using System.Collections.ObjectModel;
 
 namespace Telerik.WinControls.UI
@@ -11,9 +10,13 @@ namespace Telerik.WinControls.UI
         public RadTreeView()
         {
             this.Nodes = new RadTreeNodeCollection(this, null);
+            this.TreeViewElement = new RadTreeViewElement();
+            this.RootElement.Children.Add(this.TreeViewElement);
         }
 
         public RadTreeNodeCollection Nodes { get; }
+
+        public RadTreeViewElement TreeViewElement { get; }
     }
 
     /// <summary>
