@@ -1,31 +1,78 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.ComponentModel;
 using System.Drawing;
 using Telerik.WinControls.Data;
 
 namespace Telerik.WinControls.UI
 {
-    public class GridViewColumn
+    public class GridViewColumn : INotifyPropertyChanged
     {
-        public GridViewColumn()
+        private bool isVisible = true;
+        private bool allowHide = true;
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        public bool IsVisible
         {
-            this.IsVisible = true;
-            this.AllowHide = true;
+            get { return this.isVisible; }
+            set
+            {
+                this.isVisible = value;
+                this.OnNotifyPropertyChanged("IsVisible");
+            }
         }
 
-        public bool IsVisible { get; set; }
-
-        public bool AllowHide { get; set; }
+        public bool AllowHide
+        {
+            get { return this.allowHide; }
+            set
+            {
+                this.allowHide = value;
+                this.OnNotifyPropertyChanged("AllowHide");
+            }
+        }
 
         public GridViewTemplate OwnerTemplate { get; set; }
+
+        protected virtual void OnNotifyPropertyChanged(string propertyName)
+        {
+            this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+        }
     }
 
+    /// <summary>
+    /// A column whose change notices can be held back while its grid loads.
+    /// </summary>
     public class GridViewDataColumn : GridViewColumn
     {
+        private bool notificationsSuspended;
+
         public void SuspendNotifications()
         {
-            throw new NotImplementedException("see the Area issue");
+            this.notificationsSuspended = true;
+        }
+
+        /// <summary>
+        /// Sends the notices again, starting with one (of no property name) for all the changes
+        /// held back.
+        /// </summary>
+        public void ResumeNotifications()
+        {
+            if (this.notificationsSuspended)
+            {
+                this.notificationsSuspended = false;
+                this.OnNotifyPropertyChanged(string.Empty);
+            }
+        }
+
+        protected override void OnNotifyPropertyChanged(string propertyName)
+        {
+            if (!this.notificationsSuspended)
+            {
+                base.OnNotifyPropertyChanged(propertyName);
+            }
         }
     }
 
@@ -68,14 +115,39 @@ namespace Telerik.WinControls.UI
     /// </summary>
     public class RadDesignGridView
     {
-        public void SuspendUpdates()
+        private int updateSuspendCount;
+
+        public RadDesignGridView()
         {
-            throw new NotImplementedException("see the Area issue");
+            this.Columns = new GridViewColumnCollection();
+            this.Columns.GridViewInfo = new GridViewInfo();
+            this.Columns.GridViewInfo.ViewTemplate = new GridViewTemplate();
+            this.Templates = new GridViewTemplateCollection();
         }
 
+        public GridViewColumnCollection Columns { get; }
+
+        public GridViewTemplateCollection Templates { get; }
+
+        public void SuspendUpdates()
+        {
+            this.updateSuspendCount++;
+        }
+
+        /// <summary>
+        /// Ends one <see cref="SuspendUpdates"/>; the last one lets the columns send their notices
+        /// again.
+        /// </summary>
         public void ResumeUpdates()
         {
-            throw new NotImplementedException("see the Area issue");
+            this.updateSuspendCount--;
+            if (this.updateSuspendCount == 0)
+            {
+                foreach (GridViewColumn column in this.Columns)
+                {
+                    (column as GridViewDataColumn)?.ResumeNotifications();
+                }
+            }
         }
     }
 
@@ -106,9 +178,16 @@ namespace Telerik.WinControls.UI
 
         public GridTableBodyElement RowsSource { get; }
 
+        /// <summary>
+        /// Lays the rows out again: each goes back to its place, dropping the offset an animation
+        /// left on it.
+        /// </summary>
         public void Update(bool updateAll)
         {
-            throw new NotImplementedException("see the Area issue");
+            foreach (GridRowElement row in this.RowsSource.Rows)
+            {
+                row.SetValue(PositionOffsetProperty, SizeF.Empty);
+            }
         }
     }
 
@@ -158,6 +237,22 @@ namespace Telerik.WinControls.UI
 
         internal void BaseInitializeFields()
         {
+        }
+
+        /// <summary>
+        /// Takes an object a drag service drops on this element.
+        /// </summary>
+        public void DragDrop(Point dropLocation, ISupportDrag dragObject)
+        {
+            this.ProcessDragDrop(dropLocation, dragObject);
+        }
+
+        /// <summary>
+        /// Whether an object a drag service moves over this element may be dropped here.
+        /// </summary>
+        public bool DragOver(Point currentMouseLocation, ISupportDrag dragObject)
+        {
+            return this.ProcessDragOver(currentMouseLocation, dragObject);
         }
 
         protected abstract void ProcessDragDrop(Point dropLocation, ISupportDrag dragObject);
