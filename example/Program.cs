@@ -2,11 +2,15 @@ using System;
 using System.ComponentModel;
 using System.ComponentModel.Design.Serialization;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml;
 using Telerik.Collections.Generic;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
+using Telerik.WinControls.UI.Design;
+using Telerik.WinControls.XmlSerialization;
 
 namespace Example
 {
@@ -84,6 +88,12 @@ namespace Example
             RadPropertyStore store = new RadPropertyStore { new PropertyStoreItem("Width", typeof(int), 120), new PropertyStoreItem("Caption", typeof(string), "Total") };
             PropertyDescriptorCollection storeProperties = new PropertyStoreTypeDescriptionProvider().GetTypeDescriptor(typeof(RadPropertyStore), store).GetProperties();
             Console.WriteLine("property store: " + string.Join(", ", storeProperties.Cast<PropertyDescriptor>().Select(p => p.Name + " = " + p.GetValue(store))));
+
+            // Grid: a saved layout read into a design grid.
+            RadDesignGridView grid = new RadDesignGridView();
+            new GridViewDesignTimeSerializer(new ComponentXmlSerializationInfo(grid)).ReadElement(XmlReader.Create(new StringReader(
+                "<RadDesignGridView><Columns><Column /><Column IsVisible=\"false\" /></Columns><Templates><Template /></Templates></RadDesignGridView>")));
+            Console.WriteLine("grid: columns = " + grid.Columns.Count + ", templates = " + grid.Templates.Count + ", second column visible = " + grid.Columns[1].IsVisible);
 
             // Elements: a spiked shape's outline, and a 200x100 image measured to fit 100x100.
             LightVisualElement owner = new LightVisualElement { Image = new Bitmap(200, 100) };
