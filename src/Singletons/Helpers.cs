@@ -13,188 +13,302 @@ namespace Singletons
 
     internal static class Holder053
     {
-        public static Dictionary<string, int> CreateDictionary(int capacity) => new Dictionary<string, int>(capacity);
+        public static Dictionary<string, int> CreateDictionary(int capacity)
+        {
+            return new Dictionary<string, int>(capacity);
+        }
     }
 
     internal static class DictionaryWriter
     {
-        public static void Add(Dictionary<string, int> dictionary, string key, int value) => dictionary.Add(key, value);
+        public static void Add(Dictionary<string, int> dictionary, string key, int value)
+        {
+            dictionary.Add(key, value);
+        }
     }
 
     internal static class SingletonHolder3116
     {
-        public static bool TryGetValue(Dictionary<string, int> dictionary, string key, ref int value) => dictionary.TryGetValue(key, out value);
+        public static bool TryGetValue(Dictionary<string, int> dictionary, string key, ref int value)
+        {
+            return dictionary.TryGetValue(key, out value);
+        }
     }
 
     internal static class ArgumentCounter
     {
-        public static int chgh(object[] settings) => settings.Length;
+        public static int chgh(object[] settings)
+        {
+            return settings.Length;
+        }
     }
 
     internal static class ValueHolder194
     {
-        public static bool bqzn(SetPropertyValueCommand command, object setting) => command.IsParameterValid(setting);
+        public static bool bqzn(SetPropertyValueCommand command, object setting)
+        {
+            return command.IsParameterValid(setting);
+        }
 
-        public static bool bqzo(SetPropertyValueCommand command, object parameter) => command.BaseCanExecute(parameter);
+        public static bool bqzo(SetPropertyValueCommand command, object parameter)
+        {
+            return command.BaseCanExecute(parameter);
+        }
     }
 
     internal static class ValueUnwrapper
     {
-        public static object[] bvrj(object setting) => setting as object[];
+        public static object[] bvrj(object setting)
+        {
+            return setting as object[];
+        }
     }
 
     internal static class SingletonHolder1275
     {
-        public static int enhv(object[] value) => value.Length;
+        public static int enhv(object[] value)
+        {
+            return value.Length;
+        }
     }
 
     internal static class ValueExtractor
     {
-        public static object[] blzn(object setting) => (object[])setting;
+        public static object[] blzn(object setting)
+        {
+            return (object[])setting;
+        }
     }
 
     internal static class BitReader
     {
-        public static object bzum(object[] value, int index) => value[index];
+        public static object bzum(object[] value, int index)
+        {
+            return value[index];
+        }
     }
 
     internal static class ElementIdentity
     {
-        public static Type ecdo(object value) => value.GetType();
+        public static Type ecdo(object value)
+        {
+            return value.GetType();
+        }
     }
 
     internal static class SingletonHolder2093
     {
-        public static PropertyInfo egyi(Type type, string name) => type.GetProperty(name);
+        public static PropertyInfo egyi(Type type, string name)
+        {
+            return type.GetProperty(name);
+        }
     }
 
     internal static class StaticInstanceHolder239
     {
-        public static void cgjb(PropertyInfo property, object target, object value, object[] index) => property.SetValue(target, value, index);
+        public static void cgjb(PropertyInfo property, object target, object value, object[] index)
+        {
+            property.SetValue(target, value, index);
+        }
     }
 
     internal static class BaseCommandExecutor
     {
-        public static object bulw(SetPropertyValueCommand command, object[] settings) => command.BaseExecute(settings);
+        public static object bulw(SetPropertyValueCommand command, object[] settings)
+        {
+            return command.BaseExecute(settings);
+        }
     }
 
     internal static class SharedInstanceHolder0833
     {
-        public static bool cliq(Type type, Type other) => type.IsAssignableFrom(other);
+        public static bool cliq(Type type, Type other)
+        {
+            return type.IsAssignableFrom(other);
+        }
     }
 
     internal static class StyleSlot237
     {
-        public static Type blna(object token) => Type.GetTypeFromHandle((RuntimeTypeHandle)token);
+        public static Type blna(object token)
+        {
+            return Type.GetTypeFromHandle((RuntimeTypeHandle)token);
+        }
     }
 
     internal static class SingletonHolder1927
     {
-        public static void bveg(ColumnChooserVisualElement element) => element.BaseInitializeFields();
+        public static void bveg(ColumnChooserVisualElement element)
+        {
+            element.BaseInitializeFields();
+        }
     }
 
     internal static class InstanceHolder3767
     {
-        public static void cfme(ColumnChooserVisualElement element, bool value) => element.AllowDrop = value;
+        public static void cfme(ColumnChooserVisualElement element, bool value)
+        {
+            element.AllowDrop = value;
+        }
     }
 
     internal static class InstanceHolder139
     {
-        public static object dsxb(ISupportDrag dragObject) => dragObject.GetDataContext();
+        public static object dsxb(ISupportDrag dragObject)
+        {
+            return dragObject.GetDataContext();
+        }
     }
 
     internal static class ColumnConverter
     {
-        public static GridViewColumn cqek(object value) => value as GridViewColumn;
+        public static GridViewColumn cqek(object value)
+        {
+            return value as GridViewColumn;
+        }
     }
 
     internal static class SingletonHolder1497
     {
-        public static bool bvai(GridViewColumn column) => column.IsVisible;
+        public static bool bvai(GridViewColumn column)
+        {
+            return column.IsVisible;
+        }
     }
 
     internal static class GroupColumnLookup
     {
-        public static GridViewGroupColumn cvjl(GridViewColumn column) => column as GridViewGroupColumn;
+        public static GridViewGroupColumn cvjl(GridViewColumn column)
+        {
+            return column as GridViewGroupColumn;
+        }
     }
 
     internal static class Holder251
     {
-        public static object ckoy(GridViewGroupColumn column) => column.OwnerTemplate;
+        public static object ckoy(GridViewGroupColumn column)
+        {
+            return column.OwnerTemplate;
+        }
     }
 
     internal static class InstanceHolder033
     {
-        public static bool dsnx(object value) => value != null;
+        public static bool dsnx(object value)
+        {
+            return value != null;
+        }
     }
 
     internal static class HolderType318
     {
-        public static void dscv(GridViewColumn column, bool value) => column.IsVisible = value;
+        public static void dscv(GridViewColumn column, bool value)
+        {
+            column.IsVisible = value;
+        }
     }
 
     internal static class InstanceHolder31511
     {
-        public static object daeg(GridViewColumn column) => column.OwnerTemplate;
+        public static object daeg(GridViewColumn column)
+        {
+            return column.OwnerTemplate;
+        }
     }
 
     internal static class SingletonHolder1196
     {
-        public static IGridViewDefinition bmme(object value) => ((GridViewTemplate)value).ViewDefinition;
+        public static IGridViewDefinition bmme(object value)
+        {
+            return ((GridViewTemplate)value).ViewDefinition;
+        }
     }
 
     internal static class DefinitionHolder
     {
-        public static object cyxv(IGridViewDefinition definition) => (object)definition;
+        public static object cyxv(IGridViewDefinition definition)
+        {
+            return (object)definition;
+        }
     }
 
     internal static class InstanceHolder334
     {
-        public static bool dtom(GridViewColumn column) => column.AllowHide;
+        public static bool dtom(GridViewColumn column)
+        {
+            return column.AllowHide;
+        }
     }
 
     internal static class HolderType127
     {
-        public static CompositeStateNode drmn(string name) => new CompositeStateNode(name);
+        public static CompositeStateNode drmn(string name)
+        {
+            return new CompositeStateNode(name);
+        }
     }
 
     internal static class HolderType075
     {
-        public static StateNodeWithCondition drid(string name, Condition condition) => new StateNodeWithCondition(name, condition);
+        public static StateNodeWithCondition drid(string name, Condition condition)
+        {
+            return new StateNodeWithCondition(name, condition);
+        }
     }
 
     internal static class SingletonHolder3756
     {
-        public static Condition dllj(RadProperty property, bool value) => new SimpleCondition(property, value);
+        public static Condition dllj(RadProperty property, bool value)
+        {
+            return new SimpleCondition(property, value);
+        }
     }
 
     internal static class InstanceHolder104
     {
-        public static void dsub(CompositeStateNode node, StateNodeBase child) => node.AddState(child);
+        public static void dsub(CompositeStateNode node, StateNodeBase child)
+        {
+            node.AddState(child);
+        }
     }
 
     internal static class InstanceHolder01015
     {
-        public static void dlnc(ItemStateManager sm, string stateName) => sm.AddDefaultVisibleState(stateName);
+        public static void dlnc(ItemStateManager sm, string stateName)
+        {
+            sm.AddDefaultVisibleState(stateName);
+        }
     }
 
     internal static class InstanceHolder00215
     {
-        public static void dlmk(HeaderCellStateManagerFactory factory, ItemStateManager sm) => factory.BaseAddDefaultVisibleStates(sm);
+        public static void dlmk(HeaderCellStateManagerFactory factory, ItemStateManager sm)
+        {
+            factory.BaseAddDefaultVisibleStates(sm);
+        }
     }
 
     internal static class CompositeStateBuilder
     {
-        public static CompositeStateNode eftx(StateNodeBase node) => (CompositeStateNode)node;
+        public static CompositeStateNode eftx(StateNodeBase node)
+        {
+            return (CompositeStateNode)node;
+        }
     }
 
     internal static class ValueHolder358
     {
-        public static StateNodeBase brol(GridCellElementStateManagerFactory factory) => factory.BaseCreateSpecificStates();
+        public static StateNodeBase brol(GridCellElementStateManagerFactory factory)
+        {
+            return factory.BaseCreateSpecificStates();
+        }
     }
 
     internal static class CompositeStateFinder
     {
-        public static CompositeStateNode efvu(StateNodeBase node) => node as CompositeStateNode;
+        public static CompositeStateNode efvu(StateNodeBase node)
+        {
+            return node as CompositeStateNode;
+        }
     }
 }

@@ -7,22 +7,40 @@ namespace Singletons
 {
     internal static class StringTable
     {
-        public static string Get(int id) => "#" + id;
+        public static string Get(int id)
+        {
+            return "#" + id;
+        }
 
-        public static string GetString(int id) => "#" + id;
+        public static string GetString(int id)
+        {
+            return "#" + id;
+        }
 
-        public static string aodz(int id) => "#" + id;
+        public static string aodz(int id)
+        {
+            return "#" + id;
+        }
     }
 
     internal static class ConstantLookup
     {
-        public static int aobw(int id) => 0;
+        public static int aobw(int id)
+        {
+            return 0;
+        }
 
-        public static int GetInt32(int id) => 0;
+        public static int GetInt32(int id)
+        {
+            return 0;
+        }
     }
 
     internal static class TypeTokenSource
     {
-        public static object eimn() => typeof(void).TypeHandle;
+        public static object eimn()
+        {
+            return typeof(void).TypeHandle;
+        }
     }
 }

@@ -12,14 +12,6 @@ namespace WinControls.Tests
 {
     public class DataAndDesignTests
     {
-        private class Rule : FilterDescriptor
-        {
-            public void Change()
-            {
-                this.OnPropertyChanged("Value");
-            }
-        }
-
         private static List<NotifyCollectionChangedEventArgs> Listen(FilterDescriptorCollection filters)
         {
             List<NotifyCollectionChangedEventArgs> notices = new List<NotifyCollectionChangedEventArgs>();
@@ -71,15 +63,19 @@ namespace WinControls.Tests
         {
             ListViewFilterDescriptorCollection filters = new ListViewFilterDescriptorCollection();
             List<NotifyCollectionChangedEventArgs> notices = Listen(filters);
-            Rule rule = new Rule();
+            FilterDescriptor rule = new FilterDescriptor();
+            List<string> changed = new List<string>();
+            rule.PropertyChanged += (sender, e) => changed.Add(e.PropertyName);
             filters.Add(rule);
 
-            rule.Change();
+            rule.Value = 5;
+            rule.Value = 5;
             filters.SuspendNotifications();
-            rule.Change();
+            rule.PropertyName = "Text";
             Assert.Single(notices);
             filters.ResumeNotifications();
 
+            Assert.Equal(new[] { "Value", "PropertyName" }, changed);
             Assert.Equal(2, notices.Count);
             Assert.All(notices, e => Assert.Equal((NotifyCollectionChangedAction.Replace, (object)rule), (e.Action, e.ChangedItem)));
         }
@@ -89,19 +85,19 @@ namespace WinControls.Tests
         {
             ListViewFilterDescriptorCollection filters = new ListViewFilterDescriptorCollection();
             List<NotifyCollectionChangedEventArgs> notices = Listen(filters);
-            Rule removed = new Rule(), replaced = new Rule(), cleared = new Rule(), replacement = new Rule();
+            FilterDescriptor removed = new FilterDescriptor(), replaced = new FilterDescriptor(), cleared = new FilterDescriptor(), replacement = new FilterDescriptor();
             filters.Add(removed);
             filters.Add(replaced);
             filters.Add(cleared);
 
             filters.Remove(removed);
             filters[0] = replacement;
-            removed.Change();
-            replaced.Change();
-            replacement.Change();
+            removed.Value = 1;
+            replaced.Value = 1;
+            replacement.Value = 1;
             filters.Clear();
-            cleared.Change();
-            replacement.Change();
+            cleared.Value = 1;
+            replacement.Value = 2;
 
             Assert.Equal(new object[] { replacement }, notices.ConvertAll(e => e.ChangedItem));
         }
@@ -120,6 +116,7 @@ namespace WinControls.Tests
             Assert.Equal(typeof(string), properties["Caption"].PropertyType);
             Assert.Equal("x", properties["Caption"].GetValue(store));
             Assert.Equal(8, store[0].Value);
+            Assert.Empty(new PropertyStoreTypeDescriptionProvider().GetTypeDescriptor(typeof(string), "text").GetProperties());
         }
 
         [Fact]

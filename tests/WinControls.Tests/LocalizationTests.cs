@@ -49,11 +49,16 @@ namespace WinControls.Tests
         }
 
         [Fact]
-        public void TreeViewIdGivesTheSameAnswerTwiceAndNullGivesEmpty()
+        public void TreeViewKeyOfItsTableGivesTheSameTextTwiceAndUnknownOrNullGivesEmpty()
         {
+            // The table's first key as the hidden-data stand-in reads it.
+            const string firstKey = "#107710";
             TreeViewLocalizationProvider provider = new TreeViewLocalizationProvider();
-            string first = provider.GetLocalizedString("Expand");
-            Assert.Equal(first, new TreeViewLocalizationProvider().GetLocalizedString("Expand"));
+            string first = provider.GetLocalizedString(firstKey);
+
+            Assert.NotEqual("", first);
+            Assert.Equal(first, new TreeViewLocalizationProvider().GetLocalizedString(firstKey));
+            Assert.Equal("", provider.GetLocalizedString("Expand"));
             Assert.Equal("", provider.GetLocalizedString(null));
         }
     }

@@ -68,6 +68,21 @@ namespace WinControls.Tests
         }
 
         [Fact]
+        public void NodeSetInPlaceIsARootAndClearedNodesLeaveTheTree()
+        {
+            RadTreeNode replacement = new RadTreeNode("replacement");
+            replacement.Nodes.Add(new RadTreeNode { Selected = true });
+
+            this.tree.Nodes[0] = replacement;
+
+            Assert.Same(replacement, new DeselectChildNodesCommand().Execute(this.tree, replacement));
+            Assert.False(replacement.Nodes[0].Selected);
+            Assert.Null(this.root.TreeView);
+            this.tree.Nodes.Clear();
+            Assert.Null(replacement.TreeView);
+        }
+
+        [Fact]
         public void ClickRepaintsInTheSelectedBoxAndDirtiesTheFillInTheSelectionBar()
         {
             ClickCommand command = new ClickCommand();

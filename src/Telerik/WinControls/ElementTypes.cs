@@ -28,11 +28,15 @@ namespace Telerik.WinControls
     public static class ElementProvider
     {
         private static readonly Dictionary<Type, object> caches = new Dictionary<Type, object>();
+        private static readonly object cache = new object();
 
         /// <summary>
         /// The default cache, shared by the types that register it.
         /// </summary>
-        public static object Cache { get; } = new object();
+        public static object Cache
+        {
+            get { return cache; }
+        }
 
         public static void RegisterCache(Type type, object cache)
         {

@@ -83,9 +83,9 @@ namespace Telerik.WinControls
         {
             for (RadElement element = this.Parent; element != null; element = element.Parent)
             {
-                if (element is T ancestor)
+                if (element is T)
                 {
-                    return ancestor;
+                    return (T)(object)element;
                 }
             }
             return default(T);

@@ -30,9 +30,9 @@ namespace Telerik.WinControls
         {
             foreach (RadElement child in parent.Children)
             {
-                if (child is T found)
+                if (child is T)
                 {
-                    return found;
+                    return (T)(object)child;
                 }
                 T descendant = FindDescendant<T>(child);
                 if (descendant != null)

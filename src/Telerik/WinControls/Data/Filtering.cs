@@ -31,16 +31,55 @@ namespace Telerik.WinControls.Data
     /// </summary>
     public class FilterDescriptor : INotifyPropertyChanged
     {
+        private string propertyName;
+        private object value;
+
         public event PropertyChangedEventHandler PropertyChanged;
+
+        /// <summary>
+        /// The name of the property the rule filters on.
+        /// </summary>
+        public string PropertyName
+        {
+            get { return this.propertyName; }
+            set
+            {
+                if (this.propertyName != value)
+                {
+                    this.propertyName = value;
+                    this.OnPropertyChanged("PropertyName");
+                }
+            }
+        }
+
+        /// <summary>
+        /// The value the rule compares with.
+        /// </summary>
+        public object Value
+        {
+            get { return this.value; }
+            set
+            {
+                if (!object.Equals(this.value, value))
+                {
+                    this.value = value;
+                    this.OnPropertyChanged("Value");
+                }
+            }
+        }
 
         protected virtual void OnPropertyChanged(string propertyName)
         {
-            this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+            if (this.PropertyChanged != null)
+            {
+                this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
     public class FilterDescriptorCollection : Collection<FilterDescriptor>
     {
+        private static readonly FilterDescriptorCollection empty = new FilterDescriptorCollection();
         private readonly List<NotifyCollectionChangedEventArgs> heldNotices = new List<NotifyCollectionChangedEventArgs>();
         private int suspendCount;
 
@@ -50,7 +89,10 @@ namespace Telerik.WinControls.Data
 
         public event EventHandler<NotifyCollectionChangedEventArgs> CollectionChanged;
 
-        public static FilterDescriptorCollection Empty { get; } = new FilterDescriptorCollection();
+        public static FilterDescriptorCollection Empty
+        {
+            get { return empty; }
+        }
 
         /// <summary>
         /// Holds change notices back until the matching <see cref="ResumeNotifications"/>.
@@ -86,7 +128,10 @@ namespace Telerik.WinControls.Data
                 return;
             }
 
-            this.CollectionChanged?.Invoke(this, e);
+            if (this.CollectionChanged != null)
+            {
+                this.CollectionChanged(this, e);
+            }
         }
     }
 }

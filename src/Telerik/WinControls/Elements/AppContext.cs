@@ -43,7 +43,10 @@ namespace Telerik.WinControls.Elements
         /// </summary>
         public static void CallRaisePaintMethod(object element, EventArgs e)
         {
-            ((RadElement)element)?.SetValue(PaintRequestedProperty, true);
+            if (element != null)
+            {
+                ((RadElement)element).SetValue(PaintRequestedProperty, true);
+            }
         }
 
         /// <summary>

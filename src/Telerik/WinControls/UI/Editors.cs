@@ -19,9 +19,9 @@ namespace Telerik.WinControls.UI
         {
             this.element = element;
             this.picker = pickerElement.HostedControl;
-            this.picker.KeyDown += (sender, e) => this.OnKeyDown(e);
-            this.picker.LostFocus += (sender, e) => this.OnLostFocus();
-            this.picker.ValueChanged += (sender, e) => this.OnPickerValueChanged();
+            this.picker.KeyDown += new KeyEventHandler(this.Picker_KeyDown);
+            this.picker.LostFocus += new EventHandler(this.Picker_LostFocus);
+            this.picker.ValueChanged += new EventHandler(this.Picker_ValueChanged);
         }
 
         /// <summary>
@@ -82,15 +82,25 @@ namespace Telerik.WinControls.UI
             this.picker.Parent = null;
         }
 
-        private void OnPickerValueChanged()
+        private void Picker_KeyDown(object sender, KeyEventArgs e)
+        {
+            this.OnKeyDown(e);
+        }
+
+        private void Picker_LostFocus(object sender, EventArgs e)
+        {
+            this.OnLostFocus();
+        }
+
+        private void Picker_ValueChanged(object sender, EventArgs e)
         {
             if (this.picker.Value == this.value)
             {
                 return;
             }
-            ValueChangingEventArgs e = new ValueChangingEventArgs(this.value, this.picker.Value);
-            this.OnValueChanging(e);
-            if (e.Cancel)
+            ValueChangingEventArgs changing = new ValueChangingEventArgs(this.value, this.picker.Value);
+            this.OnValueChanging(changing);
+            if (changing.Cancel)
             {
                 this.picker.Value = this.value;
                 return;
@@ -241,11 +251,12 @@ namespace Telerik.WinControls.UI
             this.editor = null;
             editor.Close();
             this.owner.Children.Remove(this.ItemElement);
-            this.ItemElement = null;
+            // The owner's commit reads the edited item from the element, so it is let go after.
             if (commit)
             {
                 this.commit(editor.Value);
             }
+            this.ItemElement = null;
             return true;
         }
     }

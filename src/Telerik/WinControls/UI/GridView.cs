@@ -38,7 +38,10 @@ namespace Telerik.WinControls.UI
 
         protected virtual void OnNotifyPropertyChanged(string propertyName)
         {
-            this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+            if (this.PropertyChanged != null)
+            {
+                this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -145,7 +148,11 @@ namespace Telerik.WinControls.UI
             {
                 foreach (GridViewColumn column in this.Columns)
                 {
-                    (column as GridViewDataColumn)?.ResumeNotifications();
+                    GridViewDataColumn dataColumn = column as GridViewDataColumn;
+                    if (dataColumn != null)
+                    {
+                        dataColumn.ResumeNotifications();
+                    }
                 }
             }
         }
@@ -282,12 +289,18 @@ namespace Telerik.WinControls.UI
 
         protected void OnBeforeAnimationStarted(EventArgs e)
         {
-            this.AnimationStarted?.Invoke(this, e);
+            if (this.AnimationStarted != null)
+            {
+                this.AnimationStarted(this, e);
+            }
         }
 
         protected void OnAnimationFinished(EventArgs e)
         {
-            this.AnimationFinished?.Invoke(this, e);
+            if (this.AnimationFinished != null)
+            {
+                this.AnimationFinished(this, e);
+            }
         }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 
@@ -38,7 +39,7 @@ namespace Telerik.WinControls.UI
         {
             BaseListViewVisualItem visualItem = new BaseListViewVisualItem();
             visualItem.Data = item;
-            this.edit.Begin(this, visualItem, editor, item.Value, value => item.Value = value);
+            this.edit.Begin(this, visualItem, editor, item.Value, new Action<object>(this.CommitValue));
         }
 
         /// <summary>
@@ -56,6 +57,11 @@ namespace Telerik.WinControls.UI
         public bool CancelEdit()
         {
             return this.edit.End(false);
+        }
+
+        private void CommitValue(object value)
+        {
+            ((BaseListViewVisualItem)this.edit.ItemElement).Data.Value = value;
         }
     }
 
@@ -77,10 +83,26 @@ namespace Telerik.WinControls.UI
             base.InsertItem(index, item);
         }
 
+        protected override void SetItem(int index, ListViewDataItem item)
+        {
+            this[index].Owner = null;
+            item.Owner = this.owner;
+            base.SetItem(index, item);
+        }
+
         protected override void RemoveItem(int index)
         {
             this[index].Owner = null;
             base.RemoveItem(index);
+        }
+
+        protected override void ClearItems()
+        {
+            foreach (ListViewDataItem item in this)
+            {
+                item.Owner = null;
+            }
+            base.ClearItems();
         }
     }
 

@@ -122,7 +122,7 @@ namespace Telerik.WinControls.UI
         {
             PropertyGridItemElement element = new PropertyGridItemElement();
             element.GridItem = item;
-            this.edit.Begin(this, element, editor, item.Value, value => item.Value = value);
+            this.edit.Begin(this, element, editor, item.Value, new Action<object>(this.CommitValue));
         }
 
         /// <summary>
@@ -144,18 +144,29 @@ namespace Telerik.WinControls.UI
         public void HandleEditorValueChanging(object editor, ValueChangingEventArgs e)
         {
             PropertyGridItemValueChangingEventArgs args = new PropertyGridItemValueChangingEventArgs(this.EditedItem, e.NewValue, e.OldValue);
-            this.PropertyValueChanging?.Invoke(this, args);
+            if (this.PropertyValueChanging != null)
+            {
+                this.PropertyValueChanging(this, args);
+            }
             e.Cancel = args.Cancel;
         }
 
         public void OnEditorValueChanged(object editor, EventArgs e)
         {
-            this.PropertyValueChanged?.Invoke(this, new PropertyGridItemValueChangedEventArgs(this.EditedItem));
+            if (this.PropertyValueChanged != null)
+            {
+                this.PropertyValueChanged(this, new PropertyGridItemValueChangedEventArgs(this.EditedItem));
+            }
         }
 
         private PropertyGridItem EditedItem
         {
             get { return ((PropertyGridItemElement)this.edit.ItemElement).GridItem; }
+        }
+
+        private void CommitValue(object value)
+        {
+            this.EditedItem.Value = value;
         }
     }
 }

@@ -54,6 +54,11 @@ namespace Telerik.WinControls.UI
         public override PropertyDescriptorCollection GetProperties(Attribute[] attributes)
         {
             PropertyDescriptorCollection properties = new PropertyDescriptorCollection(null);
+            if (this.store == null)
+            {
+                return properties;
+            }
+
             foreach (PropertyStoreItem item in this.store)
             {
                 properties.Add(new PropertyStoreItemDescriptor(item));

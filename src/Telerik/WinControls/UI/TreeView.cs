@@ -1,3 +1,4 @@
+using System;
 using System.Collections.ObjectModel;
 
 namespace Telerik.WinControls.UI
@@ -35,16 +36,42 @@ namespace Telerik.WinControls.UI
 
         protected override void InsertItem(int index, RadTreeNode item)
         {
-            item.Parent = this.owner;
-            item.RootTreeView = this.treeView;
+            this.Link(item);
             base.InsertItem(index, item);
+        }
+
+        protected override void SetItem(int index, RadTreeNode item)
+        {
+            Unlink(this[index]);
+            this.Link(item);
+            base.SetItem(index, item);
         }
 
         protected override void RemoveItem(int index)
         {
-            this[index].Parent = null;
-            this[index].RootTreeView = null;
+            Unlink(this[index]);
             base.RemoveItem(index);
+        }
+
+        protected override void ClearItems()
+        {
+            foreach (RadTreeNode item in this)
+            {
+                Unlink(item);
+            }
+            base.ClearItems();
+        }
+
+        private void Link(RadTreeNode item)
+        {
+            item.Parent = this.owner;
+            item.RootTreeView = this.treeView;
+        }
+
+        private static void Unlink(RadTreeNode item)
+        {
+            item.Parent = null;
+            item.RootTreeView = null;
         }
     }
 
@@ -140,7 +167,7 @@ namespace Telerik.WinControls.UI
         {
             TreeNodeElement element = new TreeNodeElement();
             element.Data = node;
-            this.edit.Begin(this, element, editor, node.Value, value => node.Value = value);
+            this.edit.Begin(this, element, editor, node.Value, new Action<object>(this.CommitValue));
         }
 
         /// <summary>
@@ -157,6 +184,11 @@ namespace Telerik.WinControls.UI
         public void CancelEdit()
         {
             this.edit.End(false);
+        }
+
+        private void CommitValue(object value)
+        {
+            ((TreeNodeElement)this.edit.ItemElement).Data.Value = value;
         }
     }
 

@@ -76,7 +76,10 @@ namespace Telerik.WinControls.UI.Animation
 
         internal void OnAnimationFinished()
         {
-            this.AnimationFinished?.Invoke(this, new AnimationStatusEventArgs());
+            if (this.AnimationFinished != null)
+            {
+                this.AnimationFinished(this, new AnimationStatusEventArgs());
+            }
         }
     }
 
