@@ -96,7 +96,7 @@ namespace Example
             Console.WriteLine("grid: columns = " + grid.Columns.Count + ", templates = " + grid.Templates.Count + ", second column visible = " + grid.Columns[1].IsVisible);
 
             // Elements: a spiked shape's outline, and a 200x100 image measured to fit 100x100.
-            LightVisualElement owner = new LightVisualElement { Image = new Bitmap(200, 100) };
+            LightVisualElement owner = new LightVisualElement { Image = new Bitmap(200, 100), ImageLayout = ImageLayout.Zoom };
             Console.WriteLine("elements: shape points = " + new Telerik.WinControls.Tests.QAShape().CreatePath(new Rectangle(0, 0, 200, 100)).PointCount + ", image size = " + new ImagePart(owner).Measure(new SizeF(100, 100)));
         }
     }

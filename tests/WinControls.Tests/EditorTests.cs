@@ -149,7 +149,7 @@ namespace WinControls.Tests
         }
 
         [Fact]
-        public void GridTimeEditorEndsOnEscapeAndFocusLossHidesOnReturnAndMayBeRefusedAChange()
+        public void GridTimeEditorEndsOnReturnAndFocusLossHidesOnEscapeAndMayBeRefusedAChange()
         {
             using (GridEdit grid = new GridEdit())
             {
@@ -159,12 +159,12 @@ namespace WinControls.Tests
                 grid.Table.PropertyValueChanged += (sender, e) => changed++;
                 Func<Action<Control>, object> edit = grid.Editing(new PropertyGridTimeEditor());
 
-                Assert.Equal(Old, edit(picker => Press(picker, Keys.Escape)));
+                Assert.Equal(Old, edit(picker => Press(picker, Keys.Return)));
                 Assert.Equal(0, changed);
                 refuse = false;
-                Assert.Equal(New, edit(picker => Press(picker, Keys.Escape)));
+                Assert.Equal(New, edit(picker => Press(picker, Keys.Return)));
                 Assert.Equal(1, changed);
-                Assert.Equal(Old, edit(picker => Press(picker, Keys.Return)));
+                Assert.Equal(Old, edit(picker => Press(picker, Keys.Escape)));
                 Assert.Equal(New, edit(LoseFocus));
             }
         }

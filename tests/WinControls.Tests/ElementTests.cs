@@ -31,11 +31,12 @@ namespace WinControls.Tests
 
                 Assert.Equal(arcPoints, types.Count(type => (type & (byte)PathPointType.PathTypeMask) == (byte)PathPointType.Bezier));
                 Assert.Equal((byte)PathPointType.CloseSubpath, types[types.Length - 1] & (byte)PathPointType.CloseSubpath);
+                Assert.Contains(path.PathPoints, point => point.X == 200 + 20 - 40 + 39 * 8);
             }
         }
 
         [Fact]
-        public void ImagePartFitsUnderLayoutNoneAndClampsItsNaturalSizeOtherwise()
+        public void ImagePartFitsUnderLayoutZoomAndClampsItsNaturalSizeOtherwise()
         {
             LightVisualElement owner = new LightVisualElement();
             ImagePart part = new ImagePart(owner);
@@ -43,9 +44,10 @@ namespace WinControls.Tests
 
             using (owner.Image = new Bitmap(200, 100))
             {
+                owner.ImageLayout = ImageLayout.Zoom;
                 Assert.Equal(new SizeF(100, 50), part.Measure(new SizeF(100, 100)));
 
-                owner.ImageLayout = ImageLayout.Tile;
+                owner.ImageLayout = ImageLayout.None;
                 Assert.Equal(new SizeF(200, 50), part.Measure(new SizeF(300, 50)));
             }
         }

@@ -30,7 +30,7 @@ namespace WinControls.Tests
             yield return Row(new SplitContainerElementStateManager(), S("Vertical"), S(), S("Vertical", "UseSplitterButtons"), SplitContainerElement.UseSplitterButtonsProperty, true, SplitContainerElement.IsVerticalProperty, true);
             yield return Row(new SplitterLayoutStateManager(), S("Vertical"), S(), S("UseSplitterButtons"), SplitterElementLayout.UseSplitterButtonsProperty, true);
             yield return Row(new RadListVisualItemStateManager(), S("Selected", "Active"), S(), S("Active"), RadListVisualItem.ActiveProperty, true);
-            yield return Row(new RadMenuItemBaseStateManagerFactory(), S(Over, Down, "RadMenuItem", "PopupClosed"), S(), S("PopupOpened"), RadMenuItemBase.IsPopupShownProperty, true);
+            yield return Row(new RadMenuItemBaseStateManagerFactory(), S(Over, Down, "Selected", "PopupOpened"), S(), S("PopupOpened"), RadMenuItemBase.IsPopupShownProperty, true);
             yield return Row(new SearchBarTextBoxButtonStateManager(), S(Over, Down, "Searching"), S(), S("Searching"), ToolbarTextBoxButton.IsSearchingProperty, true);
             yield return Row(new PropertyGridValueButtonStateManager(), S("Modified"), S(), S("Modified"), PropertyValueButtonElement.IsModifiedProperty, true);
             yield return Row(new PropertyGridValueElementStateManager(), S("Modified", "Error"), S(), S("Error", "RightToLeft"), RadElement.RightToLeftProperty, true, PropertyGridValueElement.ContainsErrorProperty, true);

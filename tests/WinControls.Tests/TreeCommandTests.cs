@@ -24,7 +24,7 @@ namespace WinControls.Tests
         }
 
         [Fact]
-        public void ExpandCollapseAppliesTheWantedStateOrKeepsTheNodes()
+        public void ExpandCollapseAppliesTheWantedStateTogglesWithoutOneAndKeepsOnABadOne()
         {
             NodeExpandCollapseCommand command = new NodeExpandCollapseCommand();
             TreeNodeElement element = new TreeNodeElement { Data = this.child };
@@ -32,7 +32,7 @@ namespace WinControls.Tests
             Assert.Null(command.Execute(this.tree));
             Assert.Equal(true, command.Execute(this.tree, element, true));
             Assert.Equal(true, command.Execute(this.tree, this.child, "not a bool"));
-            Assert.Equal(true, command.Execute(this.tree, this.child));
+            Assert.Equal(false, command.Execute(this.tree, this.child));
             Assert.Equal(false, command.Execute(this.tree, this.child, new StateActionApplyEventArgs(ToggleState.Off)));
             Assert.Equal(true, command.Execute(this.tree, this.child, new StateActionApplyEventArgs(ToggleState.Indeterminate)));
             Assert.True(this.child.Expanded);
@@ -101,6 +101,7 @@ namespace WinControls.Tests
             AppContext.SelectionBar = bar;
 
             Assert.Equal(false, command.Execute());
+            Assert.Equal(false, command.Execute(this.tree));
             Assert.Null(command.Execute(this.tree, inBox));
             Assert.Null(command.Execute(this.tree, bar.Children[1]));
             Assert.Equal(true, image.GetValue(TelerikReflector.PaintRequestedProperty));

@@ -11,12 +11,12 @@ namespace Telerik.WinControls.Elements
         }
 
         /// <summary>
-        /// Returns false without running the base command when no settings are given or the first
-        /// setting fails IsParameterValid; the second setting is treated as the clicked element.
+        /// Returns false without running the base command when fewer than two settings are given or
+        /// the first setting fails IsParameterValid; the second setting is treated as the clicked element.
         /// </summary>
         public override object Execute(params object[] settings)
         {
-            if (settings.Length > 0)
+            if (settings.Length > 1)
             {
                 if (this.IsParameterValid(settings[0]))
                 {

@@ -124,7 +124,7 @@ namespace Telerik.WinControls.Tests
 			{
 				// Keep the first point and append the rest in reverse order, so the line runs back
 				// from the last spike toward the first.
-				outline[u] = points[points.Length - u - 1];
+				outline[u] = points[points.Length - u];
 
 				u = u + 1;
 			}
@@ -134,6 +134,7 @@ namespace Telerik.WinControls.Tests
 			outlinePath.AddLines(outline);
 
 			path.AddPath(outlinePath, false);
+			outlinePath.Dispose();
 
 			// bottom line
 			path.AddLine(bounds.X, bounds.Y, bounds.Right - columns, bounds.Y);

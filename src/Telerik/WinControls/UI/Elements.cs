@@ -67,12 +67,13 @@ namespace Telerik.WinControls.UI
     public class ExternalImageProviderEventArgs : EventArgs
     {
         /// <summary>
-        /// No external image provider is registered, so the image is used as it is and the caller
-        /// must not dispose it.
+        /// No external image provider is registered, so the image itself is given back and the
+        /// caller must not dispose it.
         /// </summary>
-        public static void GetBitmap(Image image, out bool shouldModify)
+        public static Image GetBitmap(Image image, out bool shouldModify)
         {
             shouldModify = false;
+            return image;
         }
     }
 

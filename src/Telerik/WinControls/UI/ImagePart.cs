@@ -16,12 +16,13 @@ namespace Telerik.WinControls.UI
             if (base.Owner.Image != null)
             {
                 bool shouldModify = false;
+                Image bitmap = null;
                 try
                 {
-                    ExternalImageProviderEventArgs.GetBitmap(base.Owner.Image, out shouldModify);
-                    if (base.Owner.ImageLayout == ImageLayout.None)
+                    bitmap = ExternalImageProviderEventArgs.GetBitmap(base.Owner.Image, out shouldModify);
+                    if (base.Owner.ImageLayout == ImageLayout.Zoom)
                     {
-                        // With no layout set, the image is scaled uniformly to fit the offered
+                        // With the zoom layout, the image is scaled uniformly to fit the offered
                         // space. For example, a 200x100 image in 100x100 gives factors 0.5 and 1,
                         // so min 0.5 yields 100x50.
                         float val = availableSize.Width / ((float)base.Owner.Image.Width);
@@ -38,11 +39,11 @@ namespace Telerik.WinControls.UI
                 }
                 finally
                 {
-                    // Disposes the image only when GetBitmap reported through shouldModify, and
-                    // runs even if measuring throws.
+                    // Disposes the temporary bitmap only when GetBitmap reported making one through
+                    // shouldModify, and runs even if measuring throws.
                     if (shouldModify)
                     {
-                        base.Owner.Image.Dispose();
+                        bitmap.Dispose();
                     }
                 }
             }

@@ -43,9 +43,8 @@ namespace Telerik.WinControls.UI
                         }
                         else
                         {
-                            // With no desired state given, the node keeps its current state and
-                            // Expand or Collapse is applied again to match it.
-                            isExpanded = node.Expanded;
+                            // With no desired state given, the node toggles.
+                            isExpanded = !node.Expanded;
                         }
                     }
                     catch (Exception ex)

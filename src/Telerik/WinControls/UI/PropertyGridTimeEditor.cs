@@ -24,15 +24,15 @@ namespace Telerik.WinControls.UI
 				PropertyGridItemElement propertyGridItemElement = this.OwnerElement as PropertyGridItemElement;
 				if (propertyGridItemElement != null)
 				{
-					// Escape ends the current edit here and Return only hides the editor, so the
-					// two keys are not interchangeable.
+					// Escape only hides the editor, dropping the edit, and Return ends the current
+					// edit, so the two keys are not interchangeable.
 					if (e.KeyCode == Keys.Escape)
 					{
-						propertyGridItemElement.GridViewElement.EndCurrentEdit();
+						propertyGridItemElement.GridViewElement.HideEditor();
 					}
 					else if (e.KeyCode == Keys.Return)
 					{
-						propertyGridItemElement.GridViewElement.HideEditor();
+						propertyGridItemElement.GridViewElement.EndCurrentEdit();
 					}
 					else
 					{

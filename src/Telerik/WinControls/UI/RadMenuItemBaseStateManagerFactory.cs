@@ -15,7 +15,7 @@ namespace Telerik.WinControls.UI
         protected override Styles.StateNodeBase CreateSpecificStates()
         {
             Styles.CompositeStateNode root = new Styles.CompositeStateNode("RadMenuItem");
-            Styles.StateNodeWithCondition selected = new Styles.StateNodeWithCondition("RadMenuItem", new Styles.StateCondition(RadMenuItemBase.SelectedProperty, true)
+            Styles.StateNodeWithCondition selected = new Styles.StateNodeWithCondition("Selected", new Styles.StateCondition(RadMenuItemBase.SelectedProperty, true)
 										{
 										});
             root.Children.Add(selected);
@@ -32,10 +32,8 @@ namespace Telerik.WinControls.UI
         protected override void AddDefaultVisibleStates(Styles.ItemStateManager sm)
         {
             base.AddDefaultVisibleStates(sm);
-            sm.ActivateState("RadMenuItem");
-            // Pairs with the "PopupOpened" node so a closed popup has its own default visible
-            // state.
-            sm.ActivateState("PopupClosed");
+            sm.ActivateState("Selected");
+            sm.ActivateState("PopupOpened");
         }
     }
 }

@@ -15,6 +15,8 @@ namespace Telerik.WinControls.UI.VisualEffects
 
         public override void Expand(GridViewRowInfo rowInfo, float maxOffset, int rowIndex)
         {
+            this.OnBeforeAnimationStarted(EventArgs.Empty);
+
             IList<GridRowElement> rows = this.AssociatedTableElement.RowsSource.Rows;
 
             for (int index = rowIndex; index < rows.Count; index += 1)
