@@ -7,17 +7,7 @@ namespace Singletons
 {
     internal static class StringTable
     {
-        public static string Get(int id)
-        {
-            return "#" + id;
-        }
-
         public static string GetString(int id)
-        {
-            return "#" + id;
-        }
-
-        public static string aodz(int id)
         {
             return "#" + id;
         }
@@ -25,11 +15,6 @@ namespace Singletons
 
     internal static class ConstantLookup
     {
-        public static int aobw(int id)
-        {
-            return 0;
-        }
-
         public static int GetInt32(int id)
         {
             return 0;
@@ -38,7 +23,7 @@ namespace Singletons
 
     internal static class TypeTokenSource
     {
-        public static object eimn()
+        public static object GetToken()
         {
             return typeof(void).TypeHandle;
         }

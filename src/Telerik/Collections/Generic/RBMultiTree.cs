@@ -7,12 +7,12 @@ namespace Telerik.Collections.Generic
     public class RBMultiTree<T> : RBTreeBase<T, RBTreeNode<T>, bool>
     {
         public RBMultiTree()
-            : base(global::Singletons.ConstantLookup.aobw(187332) != 0)
+            : base(global::Singletons.ConstantLookup.GetInt32(187332) != 0)
         {
         }
 
         public RBMultiTree(System.Collections.Generic.IComparer<T> aComparer)
-            : base(aComparer, global::Singletons.ConstantLookup.aobw(187336) != 0)
+            : base(aComparer, global::Singletons.ConstantLookup.GetInt32(187336) != 0)
         {
         }
 

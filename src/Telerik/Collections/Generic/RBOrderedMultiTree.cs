@@ -7,7 +7,7 @@ namespace Telerik.Collections.Generic
     public class RBOrderedMultiTree<T> : RBOrderedTreeBase<T>
     {
         public RBOrderedMultiTree()
-            : base(global::Singletons.ConstantLookup.aobw(187316) != 0)
+            : base(global::Singletons.ConstantLookup.GetInt32(187316) != 0)
         {
         }
 
@@ -15,7 +15,7 @@ namespace Telerik.Collections.Generic
         /// The caller's comparer decides the order of items.
         /// </summary>
         public RBOrderedMultiTree(System.Collections.Generic.IComparer<T> aComparer)
-            : base(aComparer, global::Singletons.ConstantLookup.aobw(187320) != 0)
+            : base(aComparer, global::Singletons.ConstantLookup.GetInt32(187320) != 0)
         {
         }
     }

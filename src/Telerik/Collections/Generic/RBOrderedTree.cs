@@ -7,7 +7,7 @@ namespace Telerik.Collections.Generic
     public class RBOrderedTree<T> : RBOrderedTreeBase<T>
     {
         public RBOrderedTree()
-            : base(global::Singletons.ConstantLookup.aobw(187308) != 0)
+            : base(global::Singletons.ConstantLookup.GetInt32(187308) != 0)
         {
         }
 
@@ -15,7 +15,7 @@ namespace Telerik.Collections.Generic
         /// The caller's comparer decides the order of items.
         /// </summary>
         public RBOrderedTree(System.Collections.Generic.IComparer<T> aComparer)
-            : base(aComparer, global::Singletons.ConstantLookup.aobw(187312) != 0)
+            : base(aComparer, global::Singletons.ConstantLookup.GetInt32(187312) != 0)
         {
         }
     }

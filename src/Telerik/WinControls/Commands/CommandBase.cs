@@ -11,25 +11,15 @@ namespace Telerik.WinControls.Commands
 
         public virtual object Execute(params object[] settings)
         {
-            return this.BaseExecute(settings);
+            return null;
         }
 
         public virtual bool CanExecute(object parameter)
         {
-            return this.BaseCanExecute(parameter);
-        }
-
-        protected internal bool IsParameterValid(object parameter)
-        {
             return parameter != null;
         }
 
-        internal object BaseExecute(object[] settings)
-        {
-            return null;
-        }
-
-        internal bool BaseCanExecute(object parameter)
+        protected internal bool IsParameterValid(object parameter)
         {
             return parameter != null;
         }

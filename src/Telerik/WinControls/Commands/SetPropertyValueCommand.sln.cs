@@ -19,59 +19,59 @@ namespace Telerik.WinControls.Commands
         /// </summary>
         public override object Execute(params object[] settings)
         {
-            if ((int)ArgumentCounter.chgh(settings) > ConstantLookup.aobw(212872))
+            if (settings.Length > ConstantLookup.GetInt32(212872))
             {
-                if (ValueHolder194.bqzn(this, settings[ConstantLookup.aobw(212876)]))
+                if (this.IsParameterValid(settings[ConstantLookup.GetInt32(212876)]))
                 {
-                    object value = settings[ConstantLookup.aobw(212880)];
+                    object target = settings[ConstantLookup.GetInt32(212880)];
                     object newValue = null;
-                    string newValueName = string.Empty;
-                    if (ValueUnwrapper.bvrj(settings[ConstantLookup.aobw(212884)]) != null)
+                    string propertyName = string.Empty;
+                    if ((settings[ConstantLookup.GetInt32(212884)] as object[]) != null)
                     {
-                        if (SingletonHolder1275.enhv(ValueExtractor.blzn(settings[ConstantLookup.aobw(212888)])) < ConstantLookup.aobw(212892))
+                        if (((object[])settings[ConstantLookup.GetInt32(212888)]).Length < ConstantLookup.GetInt32(212892))
                         {
                             // Returns null rather than a boolean, so callers must handle a null
                             // result as well as the boolean one.
                             return null;
                         }
 
-                        newValue = BitReader.bzum(ValueExtractor.blzn(settings[ConstantLookup.aobw(212896)]), ConstantLookup.aobw(212900));
+                        newValue = ((object[])settings[ConstantLookup.GetInt32(212896)])[ConstantLookup.GetInt32(212900)];
                         // The direct cast throws if the extracted name is not a string.
-                        newValueName = (string)BitReader.bzum(ValueExtractor.blzn(settings[ConstantLookup.aobw(212904)]), ConstantLookup.aobw(212908));
+                        propertyName = (string)((object[])settings[ConstantLookup.GetInt32(212904)])[ConstantLookup.GetInt32(212908)];
                     }
                     else
                     {
-                        newValue = settings[ConstantLookup.aobw(212912)];
-                        newValueName = (string)settings[ConstantLookup.aobw(212916)];
+                        newValue = settings[ConstantLookup.GetInt32(212912)];
+                        propertyName = (string)settings[ConstantLookup.GetInt32(212916)];
                     }
                     // With a null target or an empty name, no property is set, but the base
                     // handling still runs.
-                    if (value != null)
+                    if (target != null)
                     {
-                        if (!string.IsNullOrEmpty(newValueName))
+                        if (!string.IsNullOrEmpty(propertyName))
                         {
-                            Type objectType = ElementIdentity.ecdo(value);
-                            PropertyInfo propertyInfo = SingletonHolder2093.egyi(objectType, newValueName);
+                            Type objectType = target.GetType();
+                            PropertyInfo propertyInfo = objectType.GetProperty(propertyName);
                             // Any failure while setting the property propagates, so the base
                             // handling is never reached.
-                            StaticInstanceHolder239.cgjb(propertyInfo, value, newValue, null);
+                            propertyInfo.SetValue(target, newValue, null);
                         }
                     }
-                    return BaseCommandExecutor.bulw(this, settings);
+                    return base.Execute(settings);
                 }
             }
-            return ConstantLookup.aobw(212920) != 0;
+            return ConstantLookup.GetInt32(212920) != 0;
         }
 
         public override bool CanExecute(object parameter)
         {
             // When this check passes, the fixed result is returned without consulting the base
             // check.
-            if (SharedInstanceHolder0833.cliq(StyleSlot237.blna(TypeTokenSource.eimn()), ElementIdentity.ecdo(parameter)))
+            if (Type.GetTypeFromHandle((RuntimeTypeHandle)TypeTokenSource.GetToken()).IsAssignableFrom(parameter.GetType()))
             {
-                return ConstantLookup.aobw(212924) != 0;
+                return ConstantLookup.GetInt32(212924) != 0;
             }
-            return ValueHolder194.bqzo(this, parameter);
+            return base.CanExecute(parameter);
         }
     }
 }

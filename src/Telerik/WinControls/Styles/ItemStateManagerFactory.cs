@@ -57,15 +57,10 @@ namespace Telerik.WinControls.Styles
             return stateManager;
         }
 
-        protected virtual void AddDefaultVisibleStates(ItemStateManager sm)
-        {
-            this.BaseAddDefaultVisibleStates(sm);
-        }
-
         /// <summary>
         /// The base registers the element's mouse states.
         /// </summary>
-        internal void BaseAddDefaultVisibleStates(ItemStateManager sm)
+        protected virtual void AddDefaultVisibleStates(ItemStateManager sm)
         {
             foreach (StateNodeBase node in CreateMouseStates())
             {

@@ -21,51 +21,51 @@ namespace Telerik.WinControls.UI
         /// </summary>
         protected override void InitializeFields()
         {
-            Singletons.SingletonHolder1927.bveg(this);
-            Singletons.InstanceHolder3767.cfme(this, Singletons.ConstantLookup.aobw(38024) != 0);
+            base.InitializeFields();
+            this.AllowDrop = Singletons.ConstantLookup.GetInt32(38024) != 0;
         }
 
         protected override void ProcessDragDrop(Point dropLocation, ISupportDrag dragObject)
         {
-            object dragObject1 = Singletons.InstanceHolder139.dsxb(dragObject);
-            GridViewColumn gridViewColumn = Singletons.ColumnConverter.cqek(dragObject1);
-            if (Singletons.SingletonHolder1497.bvai(gridViewColumn))
+            object dataContext = dragObject.GetDataContext();
+            GridViewColumn column = dataContext as GridViewColumn;
+            if (column.IsVisible)
             {
-                GridViewGroupColumn groupColumnForHierarchyColumn = Singletons.GroupColumnLookup.cvjl(gridViewColumn);
+                GridViewGroupColumn groupColumnForHierarchyColumn = column as GridViewGroupColumn;
                 if (groupColumnForHierarchyColumn != null)
                 {
                     // When the column belongs to a hierarchy group and this check on the group
                     // fails, the drop returns early and the column is left untouched.
-                    if (!Singletons.InstanceHolder033.dsnx(Singletons.Holder251.ckoy(groupColumnForHierarchyColumn)))
+                    if (groupColumnForHierarchyColumn.OwnerTemplate == null)
                         return;
                 }
                 // This is reached for grouped columns only once the group check above has passed;
                 // ungrouped columns reach it directly.
-                Singletons.HolderType318.dscv(gridViewColumn, Singletons.ConstantLookup.aobw(38028) != 0);
+                column.IsVisible = Singletons.ConstantLookup.GetInt32(38028) != 0;
             }
         }
 
         protected override bool ProcessDragOver(Point currentMouseLocation, ISupportDrag dragObject)
         {
-            GridViewColumn gridViewColumn1 = Singletons.ColumnConverter.cqek(Singletons.InstanceHolder139.dsxb(dragObject));
-            if (gridViewColumn1 != null)
+            GridViewColumn column = dragObject.GetDataContext() as GridViewColumn;
+            if (column != null)
             {
-                if (Singletons.InstanceHolder31511.daeg(gridViewColumn1) != null)
+                if (column.OwnerTemplate != null)
                 {
                     // The same lookup is made twice. Its non-null result here feeds the
                     // view-definition lookup.
-                    IGridViewDefinition viewDefinition = Singletons.SingletonHolder1196.bmme(Singletons.InstanceHolder31511.daeg(gridViewColumn1));
+                    IGridViewDefinition viewDefinition = column.OwnerTemplate.ViewDefinition;
                     // A non-null result here makes the answer a fixed value for every column, and
                     // the per-column check below is skipped.
-                    if (Singletons.DefinitionHolder.cyxv(viewDefinition) != null)
-                        return Singletons.ConstantLookup.aobw(38032) != 0;
+                    if (viewDefinition != null)
+                        return Singletons.ConstantLookup.GetInt32(38032) != 0;
                     else
-                        return Singletons.InstanceHolder334.dtom(gridViewColumn1);                            
+                        return column.AllowHide;                            
                 }
             }
             // This is the answer when the drag object yields no column, or when the column's first
             // lookup returns null.
-            return Singletons.ConstantLookup.aobw(38036) != 0;
+            return Singletons.ConstantLookup.GetInt32(38036) != 0;
         }
     }
 }

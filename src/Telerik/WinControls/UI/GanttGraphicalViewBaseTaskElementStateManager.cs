@@ -13,7 +13,7 @@ namespace Telerik.WinControls.UI
         protected override StateNodeBase CreateSpecificStates()
         {
             StateNodeWithCondition selectedState = new StateNodeWithCondition(StateIdentifiers.SELECTED_STATE, new SimpleCondition(GanttGraphicalViewBaseTaskElement.SelectedProperty, true));
-            CompositeStateNode cellStates = new CompositeStateNode(StringTable.Get(104831));
+            CompositeStateNode cellStates = new CompositeStateNode(StringTable.GetString(104831));
             cellStates.AddState(selectedState);
             return cellStates;
         }

@@ -26,7 +26,7 @@ namespace Telerik.WinControls.UI
 
             // All six conditions are grouped under one composite node, in the order they are added
             // below.
-            CompositeStateNode cellStates = new CompositeStateNode(StringTable.Get(105058));
+            CompositeStateNode cellStates = new CompositeStateNode(StringTable.GetString(105058));
             cellStates.AddState(currentState);
             cellStates.AddState(currentRowState);
             cellStates.AddState(selectedState);

@@ -239,11 +239,6 @@ namespace Telerik.WinControls.UI
 
         protected virtual void InitializeFields()
         {
-            this.BaseInitializeFields();
-        }
-
-        internal void BaseInitializeFields()
-        {
         }
 
         /// <summary>

@@ -24,16 +24,16 @@ namespace Telerik.WinControls.UI
         {
             // All three states hang off one composite root, so a theme can style each one
             // independently.
-            Telerik.WinControls.Styles.CompositeStateNode root = Singletons.HolderType127.drmn(Singletons.StringTable.aodz(126556));
+            Telerik.WinControls.Styles.CompositeStateNode root = new Telerik.WinControls.Styles.CompositeStateNode(Singletons.StringTable.GetString(126556));
             // The state is active when IsSelectedProperty matches the boolean looked up here; the
             // same key is reused below as a default visible state.
-            Telerik.WinControls.Styles.StateNodeBase selectedState = Singletons.HolderType075.drid(Singletons.StringTable.aodz(33090), Singletons.SingletonHolder3756.dllj(RadPageViewItem.IsSelectedProperty, Singletons.ConstantLookup.aobw(131232) != 0));
-            Telerik.WinControls.Styles.StateNodeBase mouseOverState = Singletons.HolderType075.drid(Singletons.StringTable.aodz(50090), Singletons.SingletonHolder3756.dllj(RadElement.IsMouseOverProperty, Singletons.ConstantLookup.aobw(131236) != 0));
-            Telerik.WinControls.Styles.StateNodeBase mouseDownState = Singletons.HolderType075.drid(Singletons.StringTable.aodz(50109), Singletons.SingletonHolder3756.dllj(RadElement.IsMouseDownProperty, Singletons.ConstantLookup.aobw(131240) != 0));
+            Telerik.WinControls.Styles.StateNodeBase selectedState = new Telerik.WinControls.Styles.StateNodeWithCondition(Singletons.StringTable.GetString(33090), new SimpleCondition(RadPageViewItem.IsSelectedProperty, Singletons.ConstantLookup.GetInt32(131232) != 0));
+            Telerik.WinControls.Styles.StateNodeBase mouseOverState = new Telerik.WinControls.Styles.StateNodeWithCondition(Singletons.StringTable.GetString(50090), new SimpleCondition(RadElement.IsMouseOverProperty, Singletons.ConstantLookup.GetInt32(131236) != 0));
+            Telerik.WinControls.Styles.StateNodeBase mouseDownState = new Telerik.WinControls.Styles.StateNodeWithCondition(Singletons.StringTable.GetString(50109), new SimpleCondition(RadElement.IsMouseDownProperty, Singletons.ConstantLookup.GetInt32(131240) != 0));
             // Children are attached in this order: selected, mouse over, mouse down.
-            Singletons.InstanceHolder104.dsub(root, selectedState);
-            Singletons.InstanceHolder104.dsub(root, mouseOverState);
-            Singletons.InstanceHolder104.dsub(root, mouseDownState);
+            root.AddState(selectedState);
+            root.AddState(mouseOverState);
+            root.AddState(mouseDownState);
             return root;
         }
 
@@ -41,10 +41,10 @@ namespace Telerik.WinControls.UI
         {
             // The three keys match the state names registered above, so each of those states is
             // visible by default; one further key is added after them.
-            Singletons.InstanceHolder01015.dlnc(sm, Singletons.StringTable.aodz(33090));
-            Singletons.InstanceHolder01015.dlnc(sm, Singletons.StringTable.aodz(50090));
-            Singletons.InstanceHolder01015.dlnc(sm, Singletons.StringTable.aodz(50109));
-            Singletons.InstanceHolder01015.dlnc(sm, Singletons.StringTable.aodz(66706));
+            sm.AddDefaultVisibleState(Singletons.StringTable.GetString(33090));
+            sm.AddDefaultVisibleState(Singletons.StringTable.GetString(50090));
+            sm.AddDefaultVisibleState(Singletons.StringTable.GetString(50109));
+            sm.AddDefaultVisibleState(Singletons.StringTable.GetString(66706));
         }
     }
 
@@ -60,11 +60,11 @@ namespace Telerik.WinControls.UI
 
         protected override Telerik.WinControls.Styles.StateNodeBase CreateEnabledStates()
         {
-            Telerik.WinControls.Styles.CompositeStateNode root = Singletons.HolderType127.drmn(Singletons.StringTable.aodz(126556));
-            Telerik.WinControls.Styles.StateNodeBase mouseOverState = Singletons.HolderType075.drid(Singletons.StringTable.aodz(50090), Singletons.SingletonHolder3756.dllj(RadElement.IsMouseOverProperty, Singletons.ConstantLookup.aobw(131244) != 0));
-            Telerik.WinControls.Styles.StateNodeBase mouseDownState = Singletons.HolderType075.drid(Singletons.StringTable.aodz(50109), Singletons.SingletonHolder3756.dllj(RadElement.IsMouseDownProperty, Singletons.ConstantLookup.aobw(131248) != 0));
-            Singletons.InstanceHolder104.dsub(root, mouseOverState);
-            Singletons.InstanceHolder104.dsub(root, mouseDownState);
+            Telerik.WinControls.Styles.CompositeStateNode root = new Telerik.WinControls.Styles.CompositeStateNode(Singletons.StringTable.GetString(126556));
+            Telerik.WinControls.Styles.StateNodeBase mouseOverState = new Telerik.WinControls.Styles.StateNodeWithCondition(Singletons.StringTable.GetString(50090), new SimpleCondition(RadElement.IsMouseOverProperty, Singletons.ConstantLookup.GetInt32(131244) != 0));
+            Telerik.WinControls.Styles.StateNodeBase mouseDownState = new Telerik.WinControls.Styles.StateNodeWithCondition(Singletons.StringTable.GetString(50109), new SimpleCondition(RadElement.IsMouseDownProperty, Singletons.ConstantLookup.GetInt32(131248) != 0));
+            root.AddState(mouseOverState);
+            root.AddState(mouseDownState);
             return root;
         }
 
@@ -73,9 +73,9 @@ namespace Telerik.WinControls.UI
         /// </summary>
         protected override void AddDefaultVisibleStates(Telerik.WinControls.Styles.ItemStateManager sm)
         {
-            Singletons.InstanceHolder01015.dlnc(sm, Singletons.StringTable.aodz(50090));
-            Singletons.InstanceHolder01015.dlnc(sm, Singletons.StringTable.aodz(50109));
-            Singletons.InstanceHolder01015.dlnc(sm, Singletons.StringTable.aodz(66706));
+            sm.AddDefaultVisibleState(Singletons.StringTable.GetString(50090));
+            sm.AddDefaultVisibleState(Singletons.StringTable.GetString(50109));
+            sm.AddDefaultVisibleState(Singletons.StringTable.GetString(66706));
         }
     }
 }

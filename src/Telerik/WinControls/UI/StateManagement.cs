@@ -29,11 +29,6 @@ namespace Telerik.WinControls.UI
 
         protected override StateNodeBase CreateSpecificStates()
         {
-            return this.BaseCreateSpecificStates();
-        }
-
-        internal StateNodeBase BaseCreateSpecificStates()
-        {
             return new CompositeStateNode(CreateMouseStates());
         }
     }

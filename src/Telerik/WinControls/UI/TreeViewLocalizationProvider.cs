@@ -26,22 +26,22 @@ namespace Telerik.WinControls.UI
                 // Two threads arriving together may both build it; the last assignment wins.
                 if (StringIntLookups.TreeViewStrings == null)
                 {
-                    Dictionary<string, int> lookup = Holder053.CreateDictionary(ConstantLookup.GetInt32(140808));
-                    DictionaryWriter.Add(lookup, StringTable.GetString(107710), ConstantLookup.GetInt32(140812));
-                    DictionaryWriter.Add(lookup, StringTable.GetString(102355), ConstantLookup.GetInt32(140816));
-                    DictionaryWriter.Add(lookup, StringTable.GetString(107644), ConstantLookup.GetInt32(140820));
-                    DictionaryWriter.Add(lookup, StringTable.GetString(107675), ConstantLookup.GetInt32(140824));
-                    DictionaryWriter.Add(lookup, StringTable.GetString(137872), ConstantLookup.GetInt32(140828));
-                    DictionaryWriter.Add(lookup, StringTable.GetString(127244), ConstantLookup.GetInt32(140832));
-                    DictionaryWriter.Add(lookup, StringTable.GetString(127275), ConstantLookup.GetInt32(140836));
-                    DictionaryWriter.Add(lookup, StringTable.GetString(127304), ConstantLookup.GetInt32(140840));
+                    Dictionary<string, int> lookup = new Dictionary<string, int>(ConstantLookup.GetInt32(140808));
+                    lookup.Add(StringTable.GetString(107710), ConstantLookup.GetInt32(140812));
+                    lookup.Add(StringTable.GetString(102355), ConstantLookup.GetInt32(140816));
+                    lookup.Add(StringTable.GetString(107644), ConstantLookup.GetInt32(140820));
+                    lookup.Add(StringTable.GetString(107675), ConstantLookup.GetInt32(140824));
+                    lookup.Add(StringTable.GetString(137872), ConstantLookup.GetInt32(140828));
+                    lookup.Add(StringTable.GetString(127244), ConstantLookup.GetInt32(140832));
+                    lookup.Add(StringTable.GetString(127275), ConstantLookup.GetInt32(140836));
+                    lookup.Add(StringTable.GetString(127304), ConstantLookup.GetInt32(140840));
                     // Published only after every entry is added, so no caller sees a half-filled
                     // table.
                     StringIntLookups.TreeViewStrings = lookup;
                 }
                 // The looked-up value picks the switch case below, so each key's stored value must
                 // match the case that returns its text.
-                if (SingletonHolder3116.TryGetValue(StringIntLookups.TreeViewStrings, key, ref index))
+                if (StringIntLookups.TreeViewStrings.TryGetValue(key, out index))
                 {
                     switch (index)
                     {

@@ -13,20 +13,20 @@ namespace Telerik.WinControls.UI.StateManagers
         protected override StateNodeBase CreateSpecificStates()
         {
             // Header cells start a new composite node rather than extending inherited cell states.
-            CompositeStateNode compositeStateNode = HolderType127.drmn(StringTable.aodz(62546));
-            StateNodeWithCondition stateNodeWithCondition = HolderType075.drid(StringTable.aodz(46485), SingletonHolder3756.dllj(GridHeaderCellElement.IsSortedAscendingProperty, ConstantLookup.aobw(47672) != 0));
-            StateNodeWithCondition stateNodeWithCondition2 = HolderType075.drid(StringTable.aodz(46520), SingletonHolder3756.dllj(GridHeaderCellElement.IsSortedDescendingProperty, ConstantLookup.aobw(47676) != 0));
+            CompositeStateNode compositeStateNode = new CompositeStateNode(StringTable.GetString(62546));
+            StateNodeWithCondition sortedAscendingState = new StateNodeWithCondition(StringTable.GetString(46485), new SimpleCondition(GridHeaderCellElement.IsSortedAscendingProperty, ConstantLookup.GetInt32(47672) != 0));
+            StateNodeWithCondition sortedDescendingState = new StateNodeWithCondition(StringTable.GetString(46520), new SimpleCondition(GridHeaderCellElement.IsSortedDescendingProperty, ConstantLookup.GetInt32(47676) != 0));
             // The descending condition is added before the ascending one.
-            InstanceHolder104.dsub(compositeStateNode, stateNodeWithCondition2);
-            InstanceHolder104.dsub(compositeStateNode, stateNodeWithCondition);
+            compositeStateNode.AddState(sortedDescendingState);
+            compositeStateNode.AddState(sortedAscendingState);
             return compositeStateNode;
         }
         protected override void AddDefaultVisibleStates(ItemStateManager sm)
         {
             // Inherited default visible states are registered before the two sort states.
-            InstanceHolder00215.dlmk(this, sm);
-            InstanceHolder01015.dlnc(sm, StringTable.aodz(46485));
-            InstanceHolder01015.dlnc(sm, StringTable.aodz(46520));
+            base.AddDefaultVisibleStates(sm);
+            sm.AddDefaultVisibleState(StringTable.GetString(46485));
+            sm.AddDefaultVisibleState(StringTable.GetString(46520));
         }
     }
 }

@@ -17,13 +17,12 @@ namespace Telerik.WinControls.UI.StateManagers
         {
             // Each condition node is named by a state string and becomes active when the cell
             // property matches the looked-up flag value.
-            StateNodeBase stateNodeWithCondition = HolderType075.drid(StringTable.aodz(45809), SingletonHolder3756.dllj(GridDataCellElement.IsInEditModeProperty, ConstantLookup.aobw(47640) != 0));
-            StateNodeBase stateNodeWithCondition2 = HolderType075.drid(StringTable.aodz(45751), SingletonHolder3756.dllj(GridDataCellElement.IsLastDataCellProperty, ConstantLookup.aobw(47644) != 0));
-            // Both data-cell conditions are added to one composite rooted on the result of
-            // ValueHolder358.brol.
-            CompositeStateNode compositeStateNode = CompositeStateBuilder.eftx(ValueHolder358.brol(this));
-            InstanceHolder104.dsub(compositeStateNode, stateNodeWithCondition);
-            InstanceHolder104.dsub(compositeStateNode, stateNodeWithCondition2);
+            StateNodeBase editModeState = new StateNodeWithCondition(StringTable.GetString(45809), new SimpleCondition(GridDataCellElement.IsInEditModeProperty, ConstantLookup.GetInt32(47640) != 0));
+            StateNodeBase lastDataCellState = new StateNodeWithCondition(StringTable.GetString(45751), new SimpleCondition(GridDataCellElement.IsLastDataCellProperty, ConstantLookup.GetInt32(47644) != 0));
+            // Both data-cell conditions are added to the composite of the inherited cell states.
+            CompositeStateNode compositeStateNode = (CompositeStateNode)base.CreateSpecificStates();
+            compositeStateNode.AddState(editModeState);
+            compositeStateNode.AddState(lastDataCellState);
             return compositeStateNode;
         }
     }
@@ -36,12 +35,12 @@ namespace Telerik.WinControls.UI.StateManagers
         {
             // The inherited node is returned whether or not a composite is found in it, so the
             // expanded state is added only when one exists.
-            StateNodeBase stateNodeBase = ValueHolder358.brol(this);
-            StateNodeBase stateNodeWithCondition = HolderType075.drid(StringTable.aodz(32661), SingletonHolder3756.dllj(GridGroupExpanderCellElement.ExpandedProperty, ConstantLookup.aobw(47648) != 0));
-            CompositeStateNode compositeStateNode = CompositeStateFinder.efvu(stateNodeBase);
+            StateNodeBase stateNodeBase = base.CreateSpecificStates();
+            StateNodeBase expandedState = new StateNodeWithCondition(StringTable.GetString(32661), new SimpleCondition(GridGroupExpanderCellElement.ExpandedProperty, ConstantLookup.GetInt32(47648) != 0));
+            CompositeStateNode compositeStateNode = stateNodeBase as CompositeStateNode;
             if (compositeStateNode != null)
             {
-                InstanceHolder104.dsub(compositeStateNode, stateNodeWithCondition);
+                compositeStateNode.AddState(expandedState);
             }
             return stateNodeBase;
         }
@@ -49,7 +48,7 @@ namespace Telerik.WinControls.UI.StateManagers
         {
             // The expanded state is registered as visible by default so themes can style it
             // without extra setup.
-            InstanceHolder01015.dlnc(sm, StringTable.aodz(32661));
+            sm.AddDefaultVisibleState(StringTable.GetString(32661));
         }
     }
 }
