@@ -19,33 +19,32 @@ namespace Telerik.WinControls
 
         public override string GetLocalizedString(string id)
         {
-            string str;
-            int num;
+            int index;
             // A null id cannot be a dictionary key, so it skips the lookup and falls through to
             // the empty string.
-            if ((str = id) != null)
+            if (id != null)
             {
                 // The table is built once on first use and then shared by every instance through
                 // the static field.
                 if (buttonIdLookup == null)
                 {
-                    Dictionary<string, int> local1 = new Dictionary<string, int>(9);
-                    local1.Add("RadMessageBox_ButtonOK", 0);
-                    local1.Add("RadMessageBox_ButtonCancel", 1);
-                    local1.Add("RadMessageBox_ButtonYes", 2);
-                    local1.Add("RadMessageBox_ButtonNo", 3);
-                    local1.Add("RadMessageBox_ButtonAbort", 4);
-                    local1.Add("RadMessageBox_ButtonRetry", 5);
-                    local1.Add("RadMessageBox_ButtonIgnore", 6);
-                    local1.Add("RadMessageBox_ButtonDetails", 7);
-                    buttonIdLookup = local1;
+                    Dictionary<string, int> lookup = new Dictionary<string, int>(9);
+                    lookup.Add("RadMessageBox_ButtonOK", 0);
+                    lookup.Add("RadMessageBox_ButtonCancel", 1);
+                    lookup.Add("RadMessageBox_ButtonYes", 2);
+                    lookup.Add("RadMessageBox_ButtonNo", 3);
+                    lookup.Add("RadMessageBox_ButtonAbort", 4);
+                    lookup.Add("RadMessageBox_ButtonRetry", 5);
+                    lookup.Add("RadMessageBox_ButtonIgnore", 6);
+                    lookup.Add("RadMessageBox_ButtonDetails", 7);
+                    buttonIdLookup = lookup;
                 }
                 // Each case returns the caption of its button, so "RadMessageBox_ButtonYes" comes
                 // back as "Yes". Case numbers must match the values added to the table, or that id
                 // yields an empty string.
-                if (buttonIdLookup.TryGetValue(str, out num))
+                if (buttonIdLookup.TryGetValue(id, out index))
                 {
-                    switch (num)
+                    switch (index)
                     {
                         case 0:
                             return "OK";

@@ -16,26 +16,26 @@ namespace Telerik.WinControls.UI
         {
             // The node named "OddStated" is bound to CurrentProperty, so themes must refer to the
             // current cell under that name.
-            StateNodeWithCondition node = new StateNodeWithCondition(
+            StateNodeWithCondition currentState = new StateNodeWithCondition(
                 "OddStated", 
                 (new RadPropertyStateCondition(DetailListViewCellElement.CurrentProperty, true)));
-            StateNodeWithCondition condition2 = new StateNodeWithCondition(
+            StateNodeWithCondition selectedState = new StateNodeWithCondition(
                 "SelectedState", 
                 (new RadPropertyStateCondition(DetailListViewDataCellElement.SelectedProperty, true)));
-            StateNodeWithCondition condition3 = new StateNodeWithCondition(
+            StateNodeWithCondition currentRowState = new StateNodeWithCondition(
                 "CurrentState", 
                 (new RadPropertyStateCondition(DetailListViewDataCellElement.CurrentRowProperty, true)));
-            StateNodeWithCondition condition4 = new StateNodeWithCondition(
+            StateNodeWithCondition gridLinesState = new StateNodeWithCondition(
                 "GridLines", 
                 (new RadPropertyStateCondition(DetailListViewDataCellElement.ShowGridLinesProperty, true)));
             // Grid lines are added first, so they come ahead of the other three states in the
             // composite.
-            CompositeStateNode node2 = new CompositeStateNode("CustomState");
-            node2.Nodes.Add(condition4);
-            node2.Nodes.Add(node);
-            node2.Nodes.Add(condition2);
-            node2.Nodes.Add(condition3);
-            return node2;
+            CompositeStateNode root = new CompositeStateNode("CustomState");
+            root.Nodes.Add(gridLinesState);
+            root.Nodes.Add(currentState);
+            root.Nodes.Add(selectedState);
+            root.Nodes.Add(currentRowState);
+            return root;
         }
     }
 }

@@ -15,16 +15,12 @@ namespace Telerik.WinControls.UI
         protected override Styles.StateNodeBase CreateSpecificStates()
         {
             Styles.CompositeStateNode root = new Styles.CompositeStateNode("RadMenuItem");
-            Styles.StateNodeWithCondition selected = new Styles.StateNodeWithCondition("Selected", new Styles.StateCondition(RadMenuItemBase.SelectedProperty, true)
-										{
-										});
+            Styles.StateNodeWithCondition selected = new Styles.StateNodeWithCondition("Selected", new Styles.StateCondition(RadMenuItemBase.SelectedProperty, true));
             root.Children.Add(selected);
 
-            // Active while IsPopupShownProperty is true, despite the variable name.
-            Styles.StateNodeWithCondition mouseOver = new Styles.StateNodeWithCondition("PopupOpened", new Styles.StateCondition(RadMenuItemBase.IsPopupShownProperty, true)
-										{
-										});
-            root.Children.Add(mouseOver);
+            // Active while IsPopupShownProperty is true.
+            Styles.StateNodeWithCondition popupOpened = new Styles.StateNodeWithCondition("PopupOpened", new Styles.StateCondition(RadMenuItemBase.IsPopupShownProperty, true));
+            root.Children.Add(popupOpened);
 
             return root;
         }
