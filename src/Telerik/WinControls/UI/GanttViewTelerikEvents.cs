@@ -2,8 +2,6 @@ using Telerik.WinControls;
 
 namespace Telerik.WinControls.UI
 {
-
-    // Telerik.WinControls.UI.GanttViewExpandedChangedEventArgs
     public class GanttViewExpandedChangedEventArgs : Telerik.WinControls.UI.RadGanttViewEventArgs
     {
         public GanttViewExpandedChangedEventArgs(Telerik.WinControls.UI.GanttViewDataItem item) : base(item)
@@ -11,7 +9,6 @@ namespace Telerik.WinControls.UI
         }
     }
 
-    // Telerik.WinControls.UI.GanttViewExpandedChangingEventArgs
     public class GanttViewExpandedChangingEventArgs : Telerik.WinControls.UI.RadGanttViewCancelEventArgs
     {
         /// <summary>
@@ -23,7 +20,6 @@ namespace Telerik.WinControls.UI
         }
     }
 
-    // Telerik.WinControls.UI.GanttViewItemAddedEventArgs
     public class GanttViewItemAddedEventArgs : Telerik.WinControls.UI.RadGanttViewEventArgs
     {
         public GanttViewItemAddedEventArgs(Telerik.WinControls.UI.GanttViewDataItem item) : base(item)
@@ -31,7 +27,6 @@ namespace Telerik.WinControls.UI
         }
     }
 
-    // Telerik.WinControls.UI.GanttViewItemAddingEventArgs
     public class GanttViewItemAddingEventArgs : Telerik.WinControls.UI.RadGanttViewCancelEventArgs
     {
         /// <summary>
@@ -44,7 +39,6 @@ namespace Telerik.WinControls.UI
         }
     }
 
-    // Telerik.WinControls.UI.GanttViewItemDataBoundEventArgs
     public class GanttViewItemDataBoundEventArgs : Telerik.WinControls.UI.RadGanttViewEventArgs
     {
         public GanttViewItemDataBoundEventArgs(Telerik.WinControls.UI.GanttViewDataItem item) : base(item)
@@ -52,7 +46,6 @@ namespace Telerik.WinControls.UI
         }
     }
 
-    // Telerik.WinControls.UI.GanttViewItemRemovedEventArgs
     public class GanttViewItemRemovedEventArgs : Telerik.WinControls.UI.RadGanttViewEventArgs
     {
         public GanttViewItemRemovedEventArgs(Telerik.WinControls.UI.GanttViewDataItem item) : base(item)
@@ -60,7 +53,6 @@ namespace Telerik.WinControls.UI
         }
     }
 
-    // Telerik.WinControls.UI.GanttViewLinkAddedEventArgs
     public class GanttViewLinkAddedEventArgs : Telerik.WinControls.UI.RadGanttViewLinkEventArgs
     {
         /// <summary>
@@ -72,7 +64,6 @@ namespace Telerik.WinControls.UI
         }
     }
 
-    // Telerik.WinControls.UI.GanttViewLinkAddingEventArgs
     public class GanttViewLinkAddingEventArgs : Telerik.WinControls.UI.RadGanttViewLinkCancelEventArgs
     {
         /// <summary>
@@ -84,7 +75,6 @@ namespace Telerik.WinControls.UI
         }
     }
 
-    // Telerik.WinControls.UI.GanttViewLinkDataBoundEventArgs
     public class GanttViewLinkDataBoundEventArgs : Telerik.WinControls.UI.RadGanttViewLinkEventArgs
     {
         public GanttViewLinkDataBoundEventArgs(Telerik.WinControls.UI.GanttViewLinkDataItem item) : base(item)
@@ -92,7 +82,6 @@ namespace Telerik.WinControls.UI
         }
     }
 
-    // Telerik.WinControls.UI.GanttViewLinkRemovedEventArgs
     public class GanttViewLinkRemovedEventArgs : Telerik.WinControls.UI.RadGanttViewLinkEventArgs
     {
         public GanttViewLinkRemovedEventArgs(Telerik.WinControls.UI.GanttViewLinkDataItem item) : base(item)
@@ -100,7 +89,6 @@ namespace Telerik.WinControls.UI
         }
     }
 
-    // Telerik.WinControls.UI.GanttViewSelectedItemChangedEventArgs
     public class GanttViewSelectedItemChangedEventArgs : Telerik.WinControls.UI.RadGanttViewEventArgs
     {
         public GanttViewSelectedItemChangedEventArgs(Telerik.WinControls.UI.GanttViewDataItem item) : base(item)
@@ -108,7 +96,6 @@ namespace Telerik.WinControls.UI
         }
     }
 
-    // Telerik.WinControls.UI.GanttViewSelectedItemChangingEventArgs
     public class GanttViewSelectedItemChangingEventArgs : Telerik.WinControls.UI.RadGanttViewCancelEventArgs
     {
         /// <summary>
