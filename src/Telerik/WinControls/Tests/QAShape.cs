@@ -70,7 +70,7 @@ namespace Telerik.WinControls.Tests
 				i = 0;
 				while (i < points.Length)
 				{
-					int start = nPoints.Add(points[i]);
+					nPoints.Add(points[i]);
 
 					if (i != points.Length - 1)
 					{
@@ -87,7 +87,7 @@ namespace Telerik.WinControls.Tests
 							{
 								// Extra points share the spike's X and step down one pixel each,
 								// which softens the steep rise.
-								int pos = nPoints.Add(new Point(points[i].X, points[i].Y + t));
+								nPoints.Add(new Point(points[i].X, points[i].Y + t));
 							}
 						}
 					}
@@ -109,9 +109,6 @@ namespace Telerik.WinControls.Tests
 			}
 
 
-
-			Point ph1 = new Point(shapeBounds.Right, shapeBounds.Top);
-			Point ph2 = new Point(shapeBounds.Right - columns, shapeBounds.Top);
 
 			GraphicsPath path = new GraphicsPath();
 

@@ -23,35 +23,33 @@ namespace Telerik.WinControls.UI
         /// <returns>True if any transformation was applied; otherwise, false.</returns>  
         protected override bool PerformPaintTransformation(ref Telerik.WinControls.Layouts.RadMatrix matrix)
         {
-            int num = 0;
+            bool transformed = false;
             float angle = this.Angle;
             if (angle != 0f)
             {
-                num = 1;
-                PointF pointF = PointF.Empty;
-                RectangleF rectangleF = new RectangleF(pointF, this.ControlBoundingRectangle.Size);
+                transformed = true;
                 // Rotation is prepended, so it acts on the arrow's own coordinates before the
                 // appended scale and offset. The pivot is the origin, not the element's center.
-                matrix.RotateAt(angle, pointF, MatrixOrder.Prepend);
+                matrix.RotateAt(angle, PointF.Empty, MatrixOrder.Prepend);
             }
             SizeF size = this.Size;
             // Scaling happens only when both dimensions are positive, so a zero or negative width
             // or height leaves the matrix unscaled.
             if (size.Width > 0f && size.Height > 0f && size != new SizeF(0f, 0f))
             {
-                num = 1;
+                transformed = true;
                 matrix.Scale(size.Width, size.Height, MatrixOrder.Append);
             }
             SizeF alignmentMatrix = this.AlignmentMatrix;
             if (alignmentMatrix != SizeF.Empty)
             {
-                num = 1;
+                transformed = true;
                 // In right-to-left layouts the horizontal offset is negated so the arrow shifts
                 // the mirrored way; the vertical offset is unchanged.
                 matrix.Translate(this.RightToLeft ? (-alignmentMatrix.Width) : alignmentMatrix.Width, alignmentMatrix.Height, MatrixOrder.Append);
             }
             // True if at least one of the three steps changed the matrix.
-            return num != 0;
+            return transformed;
         }
     }
 }

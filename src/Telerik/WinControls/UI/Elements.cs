@@ -19,8 +19,6 @@ namespace Telerik.WinControls.UI
 
         public SizeF Size { get; set; }
 
-        public Rectangle ControlBoundingRectangle { get; set; }
-
         public SizeF AlignmentMatrix { get; set; }
 
         public Image Image { get; set; }

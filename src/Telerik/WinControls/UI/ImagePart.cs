@@ -25,16 +25,16 @@ namespace Telerik.WinControls.UI
                         // With the zoom layout, the image is scaled uniformly to fit the offered
                         // space. For example, a 200x100 image in 100x100 gives factors 0.5 and 1,
                         // so min 0.5 yields 100x50.
-                        float val = availableSize.Width / ((float)base.Owner.Image.Width);
-                        float num2 = availableSize.Height / ((float)base.Owner.Image.Height);
-                        float num3 = Math.Min(val, num2);
-                        int width = (int)Math.Round((double)(((float)base.Owner.Image.Width) * num3));
-                        int height = (int)Math.Round((double)(((float)base.Owner.Image.Height) * num3));
-                        this.DesiredSize = new SizeF((float)width, (float)height);
+                        float scaleX = availableSize.Width / base.Owner.Image.Width;
+                        float scaleY = availableSize.Height / base.Owner.Image.Height;
+                        float scale = Math.Min(scaleX, scaleY);
+                        int width = (int)Math.Round(base.Owner.Image.Width * scale);
+                        int height = (int)Math.Round(base.Owner.Image.Height * scale);
+                        this.DesiredSize = new SizeF(width, height);
                     }
                     else
                     {
-                        this.DesiredSize = new SizeF((float)base.Owner.Image.Size.Width, (float)base.Owner.Image.Size.Height);
+                        this.DesiredSize = new SizeF(base.Owner.Image.Size.Width, base.Owner.Image.Size.Height);
                     }
                 }
                 finally
@@ -53,7 +53,7 @@ namespace Telerik.WinControls.UI
             }
             // Clamps the result so the desired size never exceeds the available size on either
             // axis.
-            this.DesiredSize = new SizeF(Math.Min(availableSize.Width, (float)this.DesiredSize.Width), Math.Min(availableSize.Height, (float)this.DesiredSize.Height));
+            this.DesiredSize = new SizeF(Math.Min(availableSize.Width, this.DesiredSize.Width), Math.Min(availableSize.Height, this.DesiredSize.Height));
             return this.DesiredSize;
         }
     }

@@ -47,21 +47,20 @@ namespace Telerik.WinControls.UI
           // Looks up a public constructor taking two strings; if none exists, no descriptor is
           // built and conversion falls through to the base converter.
           ConstructorInfo constructor = typeof(ListViewDetailColumn).GetConstructor(types);
-          if (constructor != (ConstructorInfo) null)
+          if (constructor != null)
           {
-            ConstructorInfo constructorInfo = constructor;
             object[] objArray = new object[2];
             objArray[0] = column.Text;
             objArray[1] = column.HeaderText;
             // The final true marks the descriptor as complete, so generated code is this
             // constructor call with Text and HeaderText alone.
-            return new InstanceDescriptor(constructorInfo, objArray, true);
+            return new InstanceDescriptor(constructor, objArray, true);
           }
         }
       }
       // Only the column's Text is shown; a null value goes to the base converter.
       if (destinationType == typeof(string) && value != null)
-        return (object)((ListViewDetailColumn) value).Text;
+        return ((ListViewDetailColumn) value).Text;
       else
         return base.ConvertTo(context, culture, value, destinationType);
     }

@@ -57,41 +57,37 @@ namespace Telerik.WinControls.UI
           // no empty array.
           if (dataItem.SubItems.Count == 0)
           {
-            Type type = typeof(ListViewDataItem);
             types = new Type[1];
             types[0] = typeof(string);
-            constructor = type.GetConstructor(types);
+            constructor = typeof(ListViewDataItem).GetConstructor(types);
             // If the one-string constructor is missing, control falls through and the string plus
             // string-array constructor is tried with an empty array.
-            if (constructor != (ConstructorInfo) null)
+            if (constructor != null)
             {
-              ConstructorInfo constructorInfo = constructor;
               objArray = new object[1];
               objArray[0] = dataItem.Text;
-              return new InstanceDescriptor(constructorInfo, objArray, true);
+              return new InstanceDescriptor(constructor, objArray, true);
             }
           }
-          Type type1 = typeof(ListViewDataItem);
           types = new Type[2];
           types[0] = typeof(string);
           types[1] = typeof(string[]);
-          constructor = type1.GetConstructor(types);
-          if (constructor != (ConstructorInfo) null)
+          constructor = typeof(ListViewDataItem).GetConstructor(types);
+          if (constructor != null)
           {
-            ConstructorInfo constructorInfo = constructor;
             objArray = new object[2];
             objArray[0] = dataItem.Text;
-            objArray[1] = (object) values;
+            objArray[1] = values;
             // Marked complete, so generated code holds only Text and the sub-item strings and no
             // other item state.
-            return new InstanceDescriptor(constructorInfo, objArray, true);
+            return new InstanceDescriptor(constructor, objArray, true);
           }
         }
       }
       // Only Text is shown; a null value, or a descriptor request where neither constructor is
       // found, goes to the base converter.
       if (destinationType == typeof(string) && value != null)
-        return (object)((ListViewDataItem) value).Text;
+        return ((ListViewDataItem) value).Text;
       else
         return base.ConvertTo(context, culture, value, destinationType);
     }

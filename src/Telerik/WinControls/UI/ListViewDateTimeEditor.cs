@@ -30,11 +30,11 @@ namespace Telerik.WinControls.UI
                 // reaches base handling.
                 if (e.KeyCode == Keys.Enter)
                 {
-                    bool retval = baseListViewVisualItem.Data.Owner.EndEdit();
+                    baseListViewVisualItem.Data.Owner.EndEdit();
                 }
                 else if (e.KeyCode == Keys.Escape)
                 {
-                    bool retval = baseListViewVisualItem.Data.Owner.CancelEdit();
+                    baseListViewVisualItem.Data.Owner.CancelEdit();
                 }
                 else
                 {
@@ -56,7 +56,7 @@ namespace Telerik.WinControls.UI
                     if (baseListViewVisualItem.ElementTree.Control.Focused == false)
                         if (baseListViewVisualItem.ElementTree.Control.ContainsFocus == false)
                         {
-                            bool retval = baseListViewVisualItem.Data.Owner.EndEdit();
+                            baseListViewVisualItem.Data.Owner.EndEdit();
                         }
 
                 }

@@ -39,11 +39,11 @@ namespace Telerik.WinControls.UI
             {
                 if ((Keys)e.KeyValue == Keys.Enter)
                 {
-                    bool result = owner.ListView.ListViewElement.EndEdit();
+                    owner.ListView.ListViewElement.EndEdit();
                 }
                 else if ((Keys)e.KeyValue == Keys.Escape)
                 {
-                    bool result = owner.ListView.ListViewElement.CancelEdit();
+                    owner.ListView.ListViewElement.CancelEdit();
                 }
                 else
                 {
@@ -68,7 +68,7 @@ namespace Telerik.WinControls.UI
                         // focus leaving the control entirely commits it.
                         if (!owner.ElementTree.Control.ContainsFocus)
                         {
-                            bool result = owner.ListView.ListViewElement.EndEdit();
+                            owner.ListView.ListViewElement.EndEdit();
                         }
                     }
                 }

@@ -47,7 +47,7 @@ namespace Telerik.WinControls.UI
                             isExpanded = !node.Expanded;
                         }
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
                         // If the state cannot be converted, the node keeps its current state
                         // instead of throwing.

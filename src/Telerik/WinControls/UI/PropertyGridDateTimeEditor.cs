@@ -22,7 +22,7 @@ namespace Telerik.WinControls.UI {
 				if (itemElement != null) {
 					// Escape selects the row; the key is not passed to the base editor.
 					if (e.KeyCode == Keys.Escape) {
-						bool result = itemElement.GridItem.Select();
+						itemElement.GridItem.Select();
 		    		} else if (e.KeyCode == Keys.Return) {
 		    			itemElement.GridItem.OnHostedEditorCompleted();
 		    		} else {
@@ -37,7 +37,7 @@ namespace Telerik.WinControls.UI {
 				if (itemElement.IsInValidState(true)) {
 					// Focus loss selects the row only when it is not expanded.
 					if (!itemElement.GridItem.Expanded) {
-						bool result = itemElement.GridItem.Select();
+						itemElement.GridItem.Select();
 					}
 				}
 			}

@@ -57,7 +57,7 @@ namespace Telerik.WinControls.UI
                         }
                         return true;
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
                         return false;
                     }
