@@ -4,7 +4,7 @@ using Telerik.WinControls.UI;
 
 namespace Singletons
 {
-    internal sealed class InstanceHolder22214
+    internal sealed class DetectedErrorHolder
     {
         /// <summary>
         /// Static field shared by every screen; it holds null until something assigns it.
@@ -12,7 +12,7 @@ namespace Singletons
         internal static ErrorFinded DetectedError;
     }
 
-    internal sealed class InstanceHolder37214
+    internal sealed class LayoutInfoHolder
     {
         /// <summary>
         /// Stays null until a layout list is assigned, so readers must check for null.
