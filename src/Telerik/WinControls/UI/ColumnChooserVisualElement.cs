@@ -34,8 +34,8 @@ namespace Telerik.WinControls.UI
                 GridViewGroupColumn groupColumnForHierarchyColumn = column as GridViewGroupColumn;
                 if (groupColumnForHierarchyColumn != null)
                 {
-                    // When the column belongs to a hierarchy group and this check on the group
-                    // fails, the drop returns early and the column is left untouched.
+                    // A group column with no owner template returns early, and the column is left
+                    // untouched.
                     if (groupColumnForHierarchyColumn.OwnerTemplate == null)
                         return;
                 }
@@ -52,8 +52,8 @@ namespace Telerik.WinControls.UI
             {
                 if (column.OwnerTemplate != null)
                 {
-                    // The same lookup is made twice. Its non-null result here feeds the
-                    // view-definition lookup.
+                    // The owner template is read twice: once to test it, once for its view
+                    // definition.
                     IGridViewDefinition viewDefinition = column.OwnerTemplate.ViewDefinition;
                     // A non-null result here makes the answer a fixed value for every column, and
                     // the per-column check below is skipped.
@@ -63,8 +63,8 @@ namespace Telerik.WinControls.UI
                         return column.AllowHide;                            
                 }
             }
-            // This is the answer when the drag object yields no column, or when the column's first
-            // lookup returns null.
+            // This is the answer when the drag object yields no column, or when the column has no
+            // owner template.
             return Singletons.ConstantLookup.GetInt32(38036) != 0;
         }
     }

@@ -18,9 +18,8 @@ namespace Telerik.WinControls.UI
         /// </summary>
         public override string GetLocalizedString(string id)
         {
-            string key = id;
             int index = default(int);
-            if (key != null)
+            if (id != null)
             {
                 // The table is built only while the shared field is null, so later calls reuse it.
                 // Two threads arriving together may both build it; the last assignment wins.
@@ -41,7 +40,7 @@ namespace Telerik.WinControls.UI
                 }
                 // The looked-up value picks the switch case below, so each key's stored value must
                 // match the case that returns its text.
-                if (StringIntLookups.TreeViewStrings.TryGetValue(key, out index))
+                if (StringIntLookups.TreeViewStrings.TryGetValue(id, out index))
                 {
                     switch (index)
                     {
