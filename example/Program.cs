@@ -15,7 +15,7 @@ using Telerik.WinControls.XmlSerialization;
 namespace Example
 {
     /// <summary>
-    /// Calls one public entry of each job area of the library on input it makes itself and prints
+    /// Calls one public entry of each part of the library on input it makes itself and prints
     /// the results.
     /// </summary>
     public static class Program

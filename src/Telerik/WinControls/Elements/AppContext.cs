@@ -1,6 +1,6 @@
-// STAND-IN: layout and painting are not rebuilt (shared design, section 3). A repaint request is
-// only recorded on the element as TelerikReflector.PaintRequestedProperty, and a dirty mark on a
-// fill as TelerikReflector.FillDirtyProperty, where a caller can read them with GetValue.
+// STAND-IN: layout and painting are not rebuilt. A repaint request is only recorded on the
+// element as TelerikReflector.PaintRequestedProperty, and a dirty mark on a fill as
+// TelerikReflector.FillDirtyProperty, where a caller can read them with GetValue.
 using System;
 using System.Linq;
 using Telerik.WinControls.UI;

@@ -104,7 +104,7 @@ namespace Telerik.WinControls.UI.Animation
 
         public ElementAnimator()
         {
-            this.timer.Tick += this.OnTick;
+            this.timer.Tick += new EventHandler(this.OnTick);
         }
 
         /// <summary>
