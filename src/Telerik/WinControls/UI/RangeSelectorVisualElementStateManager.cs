@@ -8,15 +8,15 @@ namespace Telerik.WinControls.UI {
         public RangeSelectorVisualElementStateManager() {
         }
         protected override Telerik.WinControls.Styles.StateNodeBase CreateSpecificStates() {
-            Telerik.WinControls.Styles.CompositeStateNode composite1 = new Telerik.WinControls.Styles.CompositeStateNode("FillPrimitive");
-            Telerik.WinControls.Styles.StateNodeWithCondition stateNodeWithCondition1 = new Telerik.WinControls.Styles.StateNodeWithCondition("Orientation", new Telerik.WinControls.SimpleCondition(RangeSelectorVisualElementWithOrientation.IsVerticalProperty, true));
-            composite1.AddState(stateNodeWithCondition1);
-            return composite1;
+            Telerik.WinControls.Styles.CompositeStateNode root = new Telerik.WinControls.Styles.CompositeStateNode("FillPrimitive");
+            Telerik.WinControls.Styles.StateNodeWithCondition orientationState = new Telerik.WinControls.Styles.StateNodeWithCondition("Orientation", new Telerik.WinControls.SimpleCondition(RangeSelectorVisualElementWithOrientation.IsVerticalProperty, true));
+            root.AddState(orientationState);
+            return root;
         }
         protected override Telerik.WinControls.Styles.ItemStateManagerBase CreateStateManager() {
-            Telerik.WinControls.Styles.ItemStateManagerBase itemStateManagerBase1 = base.CreateStateManager();
-            itemStateManagerBase1.StateName = "Orientation";
-            return itemStateManagerBase1;
+            Telerik.WinControls.Styles.ItemStateManagerBase stateManager = base.CreateStateManager();
+            stateManager.StateName = "Orientation";
+            return stateManager;
         }
     }
     

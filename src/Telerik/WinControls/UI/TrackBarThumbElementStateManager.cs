@@ -11,10 +11,10 @@ namespace Telerik.WinControls.UI
 		protected override StateNodeBase CreateSpecificStates()
 		{
 			CompositeStateNode compositeStateNode = new CompositeStateNode("");
-			StateNodeWithCondition stateNodeWithCondition = new StateNodeWithCondition("Pressed", new SimpleCondition(TrackBarThumbElement.IsSelectedProperty, true));
-			StateNodeWithCondition stateNodeWithCondition1 = new StateNodeWithCondition("VerticalLayout", new SimpleCondition(TrackBarElementWithOrientation.IsVerticalProperty, true));
-			compositeStateNode.AddState(stateNodeWithCondition);
-			compositeStateNode.AddState(stateNodeWithCondition1);
+			StateNodeWithCondition pressedState = new StateNodeWithCondition("Pressed", new SimpleCondition(TrackBarThumbElement.IsSelectedProperty, true));
+			StateNodeWithCondition verticalLayoutState = new StateNodeWithCondition("VerticalLayout", new SimpleCondition(TrackBarElementWithOrientation.IsVerticalProperty, true));
+			compositeStateNode.AddState(pressedState);
+			compositeStateNode.AddState(verticalLayoutState);
 			return compositeStateNode;
 		}
 
